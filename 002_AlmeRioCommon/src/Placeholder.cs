@@ -1,0 +1,6 @@
+namespace AlmeRio.Common
+{
+    public class Placeholder
+    {
+    }
+}
