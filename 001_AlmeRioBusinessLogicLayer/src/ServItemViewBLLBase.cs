@@ -1,0 +1,9 @@
+namespace AlmeRio.BusinessLogicLayer
+{
+    /// <summary>
+    /// 视图 ServItemView 的业务基类: nothing calls a member of it.
+    /// </summary>
+    public class ServItemViewBLLBase
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace AlmeRio.ShopForm
+{
+    internal static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            ShopParameter.Load();
+            Application.Run(new MainForm());
+        }
+    }
+}
