@@ -34,6 +34,7 @@ namespace HeadOffice
             _handlers = new Dictionary<string, Func<Dictionary<string, string>, string>>
             {
                 { "UpdateShop", UpdateShop },
+                { "SendM", SendM },
             };
         }
 
@@ -107,6 +108,16 @@ namespace HeadOffice
             bool ok = args.TryGetValue("shopCode", out code) && !string.IsNullOrEmpty(code)
                       && XElement.Load(file).Element("shopCode").Value == code;
             return ok ? "true" : "false";
+        }
+
+        /// <summary>短信发送: a call with the right key and a mobile number is recorded as the message sent; "true" then, else "false".</summary>
+        private string SendM(Dictionary<string, string> args)
+        {
+            string key, mobile;
+            if (!args.TryGetValue("key", out key) || key != Key) return "false";
+            if (!args.TryGetValue("mobile", out mobile) || !System.Text.RegularExpressions.Regex.IsMatch(mobile, @"^1[3-8]\d{9}$")) return "false";
+            Record("SendM", args);
+            return "true";
         }
 
         public void Dispose()
