@@ -211,6 +211,8 @@ namespace AlmeRio.ShopForm
             // so a click that returns early leaves no stale order id.
             ConsumptionLogControl = null;
             ConsumptionLogManageControl.ConsumptionId = -1; //消费单id置空， 防止购买类别时先获取此id
+            ConsumptionLogManageControl.MemberId = -1;
+            ConsumptionLogManageControl.CusMemberBal = 0;
 
             var dr = dgvCHConsumption.CurrentRow;
             if (dr == null || dr.Cells["colCLSaleCode"].Value == null || dr.Cells["colCLOperat"].Value == null)

@@ -273,6 +273,7 @@ namespace AlmeRio.ShopForm
             // plate's ids.
             ConsumptionManageControlForSch.CustomerId = -1;
             ConsumptionManageControlForSch.CarId = -1;
+            ConsumptionManageControlForSch.MemberId = -1;
             bool flag;
             if (string.IsNullOrEmpty(this.lstSOldCarCode.TextValue))
             {
@@ -514,7 +515,7 @@ namespace AlmeRio.ShopForm
                     return;
                 }
             }
-            if (ScheduleManage.CustomerId < 0)
+            if (ConsumptionManageControlForSch.CustomerId < 0)
             {
                 return;
             }
@@ -540,9 +541,8 @@ namespace AlmeRio.ShopForm
             // VIP type is found overrides both below.
             proDiscount = entCustomer.ProDiscount;
             serDiscount = entCustomer.SerDiscount;
-            int carId = -1;
-            // Value is filled only when the plate was picked from the list. A typed plate leaves
-            // carId at -1.
+            // The car found or created for the plate above; a plate picked from the list gives its own.
+            int carId = ConsumptionManageControlForSch.CarId;
             if (!string.IsNullOrEmpty(this.lstSOldCarCode.Value))
             {
                 carId = int.Parse(this.lstSOldCarCode.Value);

@@ -631,15 +631,15 @@ namespace AlmeRio.ShopForm
                 MessageBox.Show("请输入车牌号！");
                 return;
             }
-            //会员卡号为空时使用自动生成的卡号
-            if (string.IsNullOrEmpty(txtOCCMemberCode.Text.Trim()))
-            {
-                txtOCCMemberCode.Text = CurrentMemberCode;
-            }
             // CustomerId stays -1 unless lstOCCCarCode_TextValueChange found a stored car and its
             // owner, so -1 selects the new-customer path.
             if (ConsumptionManageControl.CustomerId == -1)
             {
+                //会员卡号为空时使用自动生成的卡号
+                if (string.IsNullOrEmpty(txtOCCMemberCode.Text.Trim()))
+                {
+                    txtOCCMemberCode.Text = CurrentMemberCode;
+                }
                 // MemberCodeValid returning true means the code is already taken. The check runs
                 // before anything is inserted, so a duplicate stops the whole sign-up.
                 if (CusConsumptionManage.MemberCodeValid(txtOCCMemberCode.Text))
@@ -781,6 +781,8 @@ namespace AlmeRio.ShopForm
             }
             else
             {
+                ConsumptionManageControl.MemberId = -1;
+                ConsumptionManageControl.CusMemberBal = 0;
                 this.txtOCCMemberCode.Text = "";
             }
         }
