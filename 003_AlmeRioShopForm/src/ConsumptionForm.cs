@@ -800,6 +800,13 @@ namespace AlmeRio.ShopForm
                 ConsumptionManageControl.MemberId = -1;
                 ConsumptionManageControl.CusMemberBal = 0;
             }
+            // A plate typed in full (the list fills Value on an exact match) loads its car and
+            // owner as a pick from the list does.
+            else if (lstOCCCarCode.Value != "" && lstOCCCarCode.Value != ConsumptionManageControl.CarId.ToString())
+            {
+                lstOCCCarCode_TextValueChange(null, null);
+                return;
+            }
             SetSalesView(customerCar);
         }
 

@@ -12,9 +12,13 @@ namespace AlmeRio.ShopForm.SolrifenSendMsMWebService
     [DesignerCategory("code")]
     public class SendMsM : SoapHttpClientProtocol
     {
+        // Read before the base constructor runs: under mono, building a SOAP client can switch the
+        // configuration system to System.Web's, after which appSettings read empty.
+        private static readonly string ServiceUrl = ConfigurationManager.AppSettings["SendMsMUrl"];
+
         public SendMsM()
         {
-            Url = ConfigurationManager.AppSettings["SendMsMUrl"];
+            Url = ServiceUrl;
         }
 
         [SoapDocumentMethod("http://tempuri.org/SendM", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/",

@@ -319,6 +319,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.colOCRState,
             this.colOCRDate});
             this.dgvOCConsumptionRecord.Name = "dgvOCConsumptionRecord";
+            this.dgvOCConsumptionRecord.AutoGenerateColumns = false;
             this.dgvOCConsumptionRecord.AllowUserToAddRows = false;
             this.dgvOCConsumptionRecord.AllowUserToDeleteRows = false;
             this.dgvOCConsumptionRecord.RowHeadersVisible = false;
@@ -384,6 +385,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.colOCRRPay,
             this.colOCRRRemark});
             this.dgvOCRechargeRecord.Name = "dgvOCRechargeRecord";
+            this.dgvOCRechargeRecord.AutoGenerateColumns = false;
             this.dgvOCRechargeRecord.AllowUserToAddRows = false;
             this.dgvOCRechargeRecord.AllowUserToDeleteRows = false;
             this.dgvOCRechargeRecord.RowHeadersVisible = false;
@@ -434,6 +436,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.colOCSItemName,
             this.colOCSItemPrice});
             this.dgvOCSServerItem.Name = "dgvOCSServerItem";
+            this.dgvOCSServerItem.AutoGenerateColumns = false;
             this.dgvOCSServerItem.AllowUserToAddRows = false;
             this.dgvOCSServerItem.AllowUserToDeleteRows = false;
             this.dgvOCSServerItem.RowHeadersVisible = false;
@@ -485,6 +488,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.colOCPCheck,
             this.colOCPClassName});
             this.dgvOCPProductClass.Name = "dgvOCPProductClass";
+            this.dgvOCPProductClass.AutoGenerateColumns = false;
             this.dgvOCPProductClass.AllowUserToAddRows = false;
             this.dgvOCPProductClass.AllowUserToDeleteRows = false;
             this.dgvOCPProductClass.RowHeadersVisible = false;
@@ -514,6 +518,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.colOCPProductName,
             this.colOCPProductPrice});
             this.dgvOCPProduct.Name = "dgvOCPProduct";
+            this.dgvOCPProduct.AutoGenerateColumns = false;
             this.dgvOCPProduct.AllowUserToAddRows = false;
             this.dgvOCPProduct.AllowUserToDeleteRows = false;
             this.dgvOCPProduct.RowHeadersVisible = false;
@@ -575,6 +580,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.colOCMName,
             this.colOCMPrice});
             this.dgvOCMMeal.Name = "dgvOCMMeal";
+            this.dgvOCMMeal.AutoGenerateColumns = false;
             this.dgvOCMMeal.AllowUserToAddRows = false;
             this.dgvOCMMeal.AllowUserToDeleteRows = false;
             this.dgvOCMMeal.RowHeadersVisible = false;
@@ -621,6 +627,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.colOCDSNum,
             this.colOCDSTal});
             this.dgvOCOrderDetailForServer.Name = "dgvOCOrderDetailForServer";
+            this.dgvOCOrderDetailForServer.AutoGenerateColumns = false;
             this.dgvOCOrderDetailForServer.AllowUserToAddRows = false;
             this.dgvOCOrderDetailForServer.AllowUserToDeleteRows = false;
             this.dgvOCOrderDetailForServer.RowHeadersVisible = false;
@@ -665,6 +672,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.colOCDPNum,
             this.colOCDPTal});
             this.dgvOCOrderDetailForProduct.Name = "dgvOCOrderDetailForProduct";
+            this.dgvOCOrderDetailForProduct.AutoGenerateColumns = false;
             this.dgvOCOrderDetailForProduct.AllowUserToAddRows = false;
             this.dgvOCOrderDetailForProduct.AllowUserToDeleteRows = false;
             this.dgvOCOrderDetailForProduct.RowHeadersVisible = false;
@@ -711,6 +719,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.colOCDMName,
             this.colOCDMPrice});
             this.dgvOCOrderDetailForMeal.Name = "dgvOCOrderDetailForMeal";
+            this.dgvOCOrderDetailForMeal.AutoGenerateColumns = false;
             this.dgvOCOrderDetailForMeal.AllowUserToAddRows = false;
             this.dgvOCOrderDetailForMeal.AllowUserToDeleteRows = false;
             this.dgvOCOrderDetailForMeal.RowHeadersVisible = false;
