@@ -246,7 +246,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.gboConsumptionLog.Controls.Add(this.dgvOCRechargeRecord);
             this.gboConsumptionLog.Name = "gboConsumptionLog";
             this.gboConsumptionLog.Location = new System.Drawing.Point(5, 30);
-            this.gboConsumptionLog.Size = new System.Drawing.Size(790, 380);
+            this.gboConsumptionLog.Size = new System.Drawing.Size(790, 395);
             this.gboConsumptionLog.Text = "消费记录";
             this.gboConsumptionLog.Visible = false;
             // 
@@ -391,7 +391,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
             this.dgvOCRechargeRecord.RowHeadersVisible = false;
             this.dgvOCRechargeRecord.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvOCRechargeRecord.Location = new System.Drawing.Point(10, 265);
-            this.dgvOCRechargeRecord.Size = new System.Drawing.Size(770, 105);
+            this.dgvOCRechargeRecord.Size = new System.Drawing.Size(770, 120);
             this.dgvOCRechargeRecord.ReadOnly = true;
             // 
             // colOCRRDate
