@@ -571,9 +571,6 @@ CREATE VIEW ProdStockInventorView AS SELECT p.ProductId AS ProductId, p.ProductN
 CREATE VIEW CusMembeUserView AS SELECT CusMembership.CusMemberId AS CusMemberId, CusMembership.CusMemberCode AS CusMemberCode, CusMembership.CusMemberType AS CusMemberType, VipType.VipTypeName AS VipTypeName, CusMembership.CusMemberBal AS CusMemberBal, CusMembership.State AS State, CusMembership.CreateDate AS CreateDate, CustomerUser.UserId AS UserId, CustomerUser.UserCode AS UserCode, CustomerUser.Username AS Username, CustomerUser.Mobile AS Mobile, CustomerUser.Usertype AS Usertype, CustomerUser.ShopId AS ShopId FROM (CusMembership LEFT JOIN CustomerUser ON CusMembership.UserId = CustomerUser.UserId) LEFT JOIN VipType ON CusMembership.CusMemberType = VipType.VipTypeId;
 
 INSERT INTO Dictionary (ID, DicName, Pid, State) VALUES (4000, '车型', 0, 1);
-INSERT INTO Dictionary (ID, DicName, Pid, State) VALUES (10001, '轿车', 4000, 1);
-INSERT INTO Dictionary (ID, DicName, Pid, State) VALUES (10002, 'SUV', 4000, 1);
-INSERT INTO Dictionary (ID, DicName, Pid, State) VALUES (10003, 'MPV', 4000, 1);
 INSERT INTO Dictionary (ID, DicName, Pid, State) VALUES (12000, '付费方式', 0, 1);
 INSERT INTO Dictionary (ID, DicName, Pid, State) VALUES (12001, '现金', 12000, 1);
 INSERT INTO Dictionary (ID, DicName, Pid, State) VALUES (12002, '刷卡', 12000, 1);

@@ -1,3 +1,4 @@
+using System.Collections.Specialized;
 using System.Configuration;
 using System.Linq;
 using AlmeRio.BusinessLogicLayer;
@@ -33,13 +34,22 @@ namespace AlmeRio.ShopForm
     }
 
     /// <summary>
-    /// 总部接口的访问密钥, from the app's config
+    /// 总部接口的访问密钥 and addresses, from the app's config
     /// </summary>
     public static class ServerKey
     {
-        public static string UpdateShopServerKey { get { return ConfigurationManager.AppSettings["UpdateShopServerKey"]; } }
-        public static string InDentServerKey { get { return ConfigurationManager.AppSettings["InDentServerKey"]; } }
-        public static string SendMServerKey { get { return ConfigurationManager.AppSettings["SendMServerKey"]; } }
+        // Under mono the web-service classes replace the config system when they first load, so the
+        // settings are read before any of them is made.
+        private static readonly NameValueCollection Settings = new NameValueCollection(ConfigurationManager.AppSettings);
+
+        static ServerKey()
+        {
+        }
+
+        public static string Setting(string key) { return Settings[key]; }
+        public static string UpdateShopServerKey { get { return Settings["UpdateShopServerKey"]; } }
+        public static string InDentServerKey { get { return Settings["InDentServerKey"]; } }
+        public static string SendMServerKey { get { return Settings["SendMServerKey"]; } }
     }
 
     /// <summary>

@@ -617,8 +617,8 @@ namespace ListText
         static extern IntPtr GetFocus();
 
         /// <summary>
-        /// Uses the thread's Win32 focus window rather than the parameter, which is ignored.
-        /// Returns null when no window has focus or the lookup throws.
+        /// Uses the thread's Win32 focus window; the parameter is used only where user32 is missing
+        /// (mono), to follow its form's ActiveControl chain. Returns null when no window has focus.
         /// </summary>
         public static System.Windows.Forms.Control GetFocusedControl(this System.Windows.Forms.Control formControl)
         {
@@ -633,7 +633,8 @@ namespace ListText
             }
             catch
             {
-                return null;
+                ctrl = formControl.TopLevelControl;
+                while (ctrl is ContainerControl cc && cc.ActiveControl != null) ctrl = cc.ActiveControl;
             }
             return ctrl;
         }

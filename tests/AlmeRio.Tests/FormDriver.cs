@@ -45,6 +45,18 @@ namespace AlmeRio.Tests
         {
             for (int i = 0; i < 5; i++) Application.DoEvents();
         }
+
+        /// <summary>Lets the forms' timers run until the condition holds (the forms load from 1 ms timers).</summary>
+        public static void PumpUntil(Func<bool> done, int milliseconds = 3000)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            Xunit.Assert.True(done());
+        }
     }
 
 }

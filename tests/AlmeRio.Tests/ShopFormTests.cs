@@ -12,12 +12,15 @@ namespace AlmeRio.Tests
     {
         private static ShopForm.ShopForm OpenShopForm(out MainForm main)
         {
+            // config.xml ships beside the program; the test host is the program here
+            File.Copy(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "config.xml"), Path.Combine(Application.StartupPath, "config.xml"), true);
             ShopParameter.Load();
             main = new MainForm();
             main.Show();
             main.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "门店信息").PerformClick();
-            FormDriver.Pump();
-            return Assert.IsType<ShopForm.ShopForm>(main.CurrentForm);
+            var form = Assert.IsType<ShopForm.ShopForm>(main.CurrentForm);
+            FormDriver.PumpUntil(() => FormDriver.Find<TextBox>(form, "txtSUAdress").Text != "");
+            return form;
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Configuration;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
@@ -12,9 +11,16 @@ namespace AlmeRio.ShopForm.SolrifenUpdateShopUserWebService
     [DesignerCategory("code")]
     public class UpdateShopUser : SoapHttpClientProtocol
     {
+        private static readonly string ServiceUrl;
+
+        static UpdateShopUser()
+        {
+            ServiceUrl = ServerKey.Setting("UpdateShopUserUrl");
+        }
+
         public UpdateShopUser()
         {
-            Url = ConfigurationManager.AppSettings["UpdateShopUserUrl"];
+            Url = ServiceUrl;
         }
 
         [SoapDocumentMethod("http://tempuri.org/UpdateShop", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/",
