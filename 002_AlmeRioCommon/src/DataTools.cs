@@ -1,8 +1,9 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.IO;
 using System.Linq;
 using System.Web;
+using NPOI.SS.UserModel;
 
 namespace AlmeRio.Common
 {
@@ -21,15 +22,7 @@ namespace AlmeRio.Common
             {
                 return null;
             }
-            string connetStr = "Provider=Microsoft.Jet.OLeDb.4.0;Data Source=" + strFileName + ";";
-            if (hasHeader)
-            {
-                connetStr += "Extended Properties='Excel 8.0;HDR=Yes;IMEX=1'";
-            }
-            OleDbDataAdapter da = new OleDbDataAdapter("SELECT * FROM [" + (sheetName ?? string.Empty).Replace("]", string.Empty) + "$]", connetStr);
-            DataSet ds = new DataSet();
-            da.Fill(ds, "ExcelInfo");
-            return ds;
+            return ReadSheet(strFileName, sheetName, "ExcelInfo", hasHeader);
         }
 
         /// <summary>
@@ -76,24 +69,13 @@ namespace AlmeRio.Common
         /// <returns></returns>
         public static DataSet ReadExcel(string strFileName, string sheetName)
         {
-            string connetStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source =" + strFileName + ";Extended Properties = Excel 8.0";
-            OleDbConnection conn = new OleDbConnection(connetStr);
             try
             {
-                string commandText = " SELECT * FROM [" + (sheetName ?? string.Empty).Replace("]", string.Empty) + "$] ";
-                conn.Open();
-                DataSet ds = new DataSet();
-                OleDbDataAdapter da = new OleDbDataAdapter(commandText, conn);
-                da.Fill(ds, "Pantent");
-                return ds;
+                return ReadSheet(strFileName, sheetName, "Pantent", true);
             }
             catch (Exception)
             {
                 throw new ApplicationException("讀取文件出錯，請確認文件是否正確！");
-            }
-            finally
-            {
-                conn.Close();
             }
         }
 
@@ -104,20 +86,32 @@ namespace AlmeRio.Common
         /// <returns></returns>
         public static DataSet ExcelToDS(string Path)
         {
-            String connstr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path + ";Extended Properties=Excel 8.0;";
-            OleDbConnection conn = new OleDbConnection(connstr);
-            conn.Open();
-            String strExcel = "";
-            OleDbDataAdapter myCommand = null;
-            DataSet ds = null;
-            strExcel = "select * from [sheet1$]";
-            myCommand = new OleDbDataAdapter(strExcel, connstr);
-            ds = new DataSet();
-            myCommand.Fill(ds, "table1");
-            conn.Close();
+            return ReadSheet(Path, "sheet1", "table1", true);
+        }
 
+        /// <summary>
+        /// 读一个工作表 (NPOI, .xls or .xlsx): one text column per cell of the first row (its text when hasHeader,
+        /// else F1, F2..), one row per later row; empty cells are DBNull.
+        /// </summary>
+        private static DataSet ReadSheet(string path, string sheetName, string tableName, bool hasHeader)
+        {
+            ISheet sheet;
+            using (var fs = File.OpenRead(path)) sheet = WorkbookFactory.Create(fs).GetSheet(sheetName ?? string.Empty);
+            var table = new DataTable(tableName);
+            IRow head = sheet.GetRow(sheet.FirstRowNum);
+            for (int c = 0; head != null && c < head.LastCellNum; c++) table.Columns.Add(hasHeader ? Convert.ToString(head.GetCell(c)) : "F" + (c + 1));
+            for (int r = sheet.FirstRowNum + (hasHeader ? 1 : 0); r <= sheet.LastRowNum; r++)
+            {
+                IRow row = sheet.GetRow(r);
+                if (row == null) continue;
+                DataRow dr = table.NewRow();
+                for (int c = 0; c < table.Columns.Count; c++)
+                    if (row.GetCell(c) != null && row.GetCell(c).CellType != CellType.Blank) dr[c] = row.GetCell(c).ToString();
+                table.Rows.Add(dr);
+            }
+            var ds = new DataSet();
+            ds.Tables.Add(table);
             return ds;
-
         }
     }
 }
