@@ -35,6 +35,7 @@ namespace AlmeRio.ShopForm
             AddEntry("门店信息", () => new ShopForm());
 
             // customers
+            AddEntry("客户管理", () => new UserForm(EditUser));
 
             // parts, service categories, meals
 
@@ -43,6 +44,15 @@ namespace AlmeRio.ShopForm
             // billing
 
             // sales ranking
+        }
+
+        /// <summary>
+        /// UserForm's add/edit/recharge: the customer editor takes the container; when it closes, a new customer
+        /// list shows the change. Deferred, so the list is not closed inside its own click.
+        /// </summary>
+        private void EditUser(int userId, string userCode, string mode)
+        {
+            BeginInvoke((Action)(() => ShowForm(new UserEditForm(userId, mode, () => ShowForm(new UserForm(EditUser))))));
         }
 
         private void AddEntry(string text, Func<Form> create)
