@@ -37,8 +37,8 @@ namespace AlmeRio.Tests
             return Assert.IsType<UserForm>(main.CurrentForm);
         }
 
-        /// <summary>A customer with a car (brand 大众, series 1 帕萨特 or 2 朗逸, type 10001 轿车 / 10002 SUV) made as the editor does.</summary>
-        private static int Customer(string name, string mobile, string plate, int seriesId = 1, int carType = 10001)
+        /// <summary>A customer with a car (brand 大众, series 1 帕萨特 or 2 朗逸, type 20001 轿车 / 20002 SUV) made as the editor does.</summary>
+        private static int Customer(string name, string mobile, string plate, int seriesId = 1, int carType = 20001)
         {
             var user = new CustomerUserEntity { Username = name, Mobile = mobile };
             var car = plate == null ? null : new CustomerCarEntity { CusCarCode = plate, CusCarBrand = seriesId == 3 ? "丰田" : "大众", CarSeriesId = seriesId, CusCarType = carType };
@@ -78,9 +78,9 @@ namespace AlmeRio.Tests
         [Fact]
         public void SearchesByNameMobilePlateBrandSeriesAndCarType()
         {
-            Customer("张三", "13811112222", "京A11111", 1, 10001);
-            Customer("李四", "13933334444", "京B22222", 2, 10002);
-            Customer("王五", "13755556666", "沪C33333", 3, 10001);
+            Customer("张三", "13811112222", "京A11111", 1, 20001);
+            Customer("李四", "13933334444", "京B22222", 2, 20002);
+            Customer("王五", "13755556666", "沪C33333", 3, 20001);
             Customer("赵六", "13600000000", null);
             var form = OpenCustomers();
             Assert.Equal(new[] { "赵六", "王五", "李四", "张三" }, Names(form));
@@ -132,7 +132,7 @@ namespace AlmeRio.Tests
         [Fact]
         public void ClickedCustomerShowsCarsCardAndPrepaidServices()
         {
-            Customer("张三", "13811112222", "京A11111", 2, 10002);
+            Customer("张三", "13811112222", "京A11111", 2, 20002);
             int id = Customer("李四", "", "京B22222");
             var card = new CusMembershipEntity { UserId = id, CusMemberCode = "V000009", CusMemberBal = 12.5m, State = 1 };
             CusMembershipBLLBase.Create_CusMembershipInsert(card);
@@ -205,7 +205,7 @@ namespace AlmeRio.Tests
         [Fact]
         public void EditsACustomerAndItsCar()
         {
-            Customer("张三", "13811112222", "京A11111", 1, 10001);
+            Customer("张三", "13811112222", "京A11111", 1, 20001);
             var form = OpenCustomers();
             ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "Button", 0);
             var editor = Editor();
