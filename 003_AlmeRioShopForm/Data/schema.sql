@@ -655,7 +655,7 @@ INSERT INTO CityLicense (LicenseId, CityName, License) VALUES (11, '广东', '�
 INSERT INTO CityLicense (LicenseId, CityName, License) VALUES (12, '南京市', '苏A');
 INSERT INTO CityLicense (LicenseId, CityName, License) VALUES (13, '苏州市', '苏E');
 INSERT INTO CityLicense (LicenseId, CityName, License) VALUES (14, '江苏', '苏');
-INSERT INTO ShopUser (ShopId, ShopWebId, ShopCode, ShopName, ShopAbbr, ShopAdress, ShopBossHead, ShopProvince, ShopCity, ShopCounty, ShopMobile, ShopTel, ShopPostCode, ShopBusiness, State, CreateDate) VALUES (1, 1, 'SH0001', '演示门店', 'YSMD', '东城区东长安街1号', '张三', '北京', '北京市', '东城区', '13800000000', '01012345678', '100010', '2*4*5', 1, '2013-01-01 00:00:00');
+INSERT INTO ShopUser (ShopId, ShopWebId, ShopCode, ShopName, ShopAbbr, ShopAdress, ShopBossHead, ShopProvince, ShopCity, ShopCounty, ShopMobile, ShopTel, ShopPostCode, ShopBusiness, State, CreateDate) VALUES (1, 1, 'SH0001', '演示门店', 'YSMD', '黄浦区南京东路1号', '张三', '上海', '上海市', '黄浦区', '13800000000', '02112345678', '200001', '2*4*5', 1, '2013-01-01 00:00:00');
 INSERT INTO ShopEmployee (ShopEmpId, ShopEmpName, ShopEmpLName, ShopEmpPwd, EmpType, State, ShopId, ShopEmpTel, CreateDate) VALUES (1, '店长', 'admin', '123456', 1, 1, 1, '13800000000', '2013-01-01 00:00:00');
 INSERT INTO VipType (VipTypeId, VipTypeName, ProDiscount, SerDisCount, State, ShopId, Remark, CreateDate) VALUES (1, '普通卡', 95, 95, 1, 1, '', '2013-01-01 00:00:00');
 INSERT INTO VipType (VipTypeId, VipTypeName, ProDiscount, SerDisCount, State, ShopId, Remark, CreateDate) VALUES (2, '银卡', 90, 88, 1, 1, '', '2013-01-01 00:00:00');

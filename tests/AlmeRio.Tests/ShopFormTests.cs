@@ -33,8 +33,9 @@ namespace AlmeRio.Tests
                 MainForm main;
                 var form = OpenShopForm(out main);
                 Assert.Equal("SH0001", FormDriver.Find<TextBox>(form, "txtSCode").Text);
+                Assert.Equal("上海市", FormDriver.Find<ComboBox>(form, "cboSUCity").Text);
                 FormDriver.Find<TextBox>(form, "txtSUName").Text = "新门店";
-                FormDriver.Find<ComboBox>(form, "cboSUProvince").Text = "上海";
+                FormDriver.Find<ComboBox>(form, "cboSUProvince").Text = "北京";
                 FormDriver.Find<CheckBox>(form, "chkSUWash").Checked = false;
                 FormDriver.Find<CheckBox>(form, "chkSUVideo").Checked = true;
                 var said = FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnSUSave").PerformClick());
@@ -43,8 +44,8 @@ namespace AlmeRio.Tests
 
                 var shop = ShopUserBLLBase.Get_ShopUserEntity(ShopParameter.ShopId);
                 Assert.Equal("新门店", shop.ShopName);
-                Assert.Equal("上海", shop.ShopProvince);
-                Assert.Equal("上海市", shop.ShopCity);
+                Assert.Equal("北京", shop.ShopProvince);
+                Assert.Equal("北京市", shop.ShopCity);
                 Assert.Equal("8*2*5", shop.ShopBusiness);
                 var sent = server.Records("UpdateShop").Single();
                 Assert.Equal("新门店", sent.Element("shopName").Value);
@@ -52,7 +53,7 @@ namespace AlmeRio.Tests
 
                 form = OpenShopForm(out main);
                 Assert.Equal("新门店", FormDriver.Find<TextBox>(form, "txtSUName").Text);
-                Assert.Equal("上海市", FormDriver.Find<ComboBox>(form, "cboSUCity").Text);
+                Assert.Equal("北京市", FormDriver.Find<ComboBox>(form, "cboSUCity").Text);
                 Assert.True(FormDriver.Find<CheckBox>(form, "chkSUVideo").Checked);
                 Assert.False(FormDriver.Find<CheckBox>(form, "chkSUWash").Checked);
                 main.Close();
