@@ -37,6 +37,7 @@ namespace AlmeRio.ShopForm
             // customers
 
             // parts, service categories, meals
+            AddEntry("套餐管理", () => new MealForm());
 
             // stock
 

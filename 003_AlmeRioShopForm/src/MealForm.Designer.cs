@@ -221,6 +221,7 @@ namespace AlmeRio.ShopForm
             this.cboMIPageSize.Name = "cboMIPageSize";
             this.cboMIPageSize.Size = new System.Drawing.Size(99, 20);
             this.cboMIPageSize.TabIndex = 74;
+            this.cboMIPageSize.SelectedIndexChanged += new System.EventHandler(this.cboMIPageSize_SelectedIndexChanged);
             // 
             // txtMealName
             // 
@@ -339,7 +340,7 @@ namespace AlmeRio.ShopForm
             // 
             // Checked
             // 
-            this.Checked.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.Checked.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // mono: a check box cell refuses Popup
             this.Checked.HeaderText = "";
             this.Checked.Name = "Checked";
             this.Checked.Width = 50;
@@ -643,7 +644,7 @@ namespace AlmeRio.ShopForm
             // 
             // ItemChecked
             // 
-            this.ItemChecked.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ItemChecked.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // mono: a check box cell refuses Popup
             this.ItemChecked.HeaderText = "";
             this.ItemChecked.Name = "ItemChecked";
             this.ItemChecked.Width = 50;
@@ -992,7 +993,7 @@ namespace AlmeRio.ShopForm
             // 
             // ClassChecked1
             // 
-            this.ClassChecked1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ClassChecked1.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // mono: a check box cell refuses Popup
             this.ClassChecked1.HeaderText = "";
             this.ClassChecked1.Name = "ClassChecked1";
             this.ClassChecked1.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -116,6 +116,7 @@ namespace AlmeRio.ShopForm
             rq = DateTime.Now.AddMonths(3).ToString("yyyy/MM/dd 23:59:59");
             DateTime date = Convert.ToDateTime(rq);
             dtpMIETime.Value = date;
+            lblTimeValid.Visible = dtpMIBTIME.Value > dtpMIETime.Value;
             pnlMealInfo.Visible = true;
         }
 
@@ -187,6 +188,7 @@ namespace AlmeRio.ShopForm
         /// <param name="e"></param>
         private void dgvShopMealInfo_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             dgvMIServerList.DataSource = null;
             dgvMIProductList.DataSource = null;
             // Only the button column's cell reads "编辑", because the column text serves as the
@@ -221,6 +223,7 @@ namespace AlmeRio.ShopForm
             txtMIRemark.Text = MealInfo.MealRemark;
             dtpMIBTIME.Value = MealInfo.MealBTime;
             dtpMIETime.Value = MealInfo.MealETime;
+            lblTimeValid.Visible = dtpMIBTIME.Value > dtpMIETime.Value;
             
             ChangeColumnsBackColor();
             dgvMIServerList.DataSource = ShopMealInfoManage.GetServerClassArrary(MealInfo.MealId);
@@ -500,22 +503,24 @@ namespace AlmeRio.ShopForm
 
         private void dgvMIServerList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (dgvMIServerList.CurrentRow == null || dgvMIServerList.CurrentCell == null || dgvMIServerList.CurrentCell.Value == null) return;
 
             if (dgvMIServerList.CurrentCell.Value.ToString() != "删除") return;
 
-            dgvMIServerList.Rows.Remove(dgvMIServerList.CurrentRow);
+            ((DataRowView)dgvMIServerList.CurrentRow.DataBoundItem).Delete(); // mono: Rows.Remove leaves a bound grid's table as it was
             GetMealInfoPrice();
         }
 
         private void dgvMIProductList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (dgvMIProductList.CurrentRow == null || dgvMIProductList.CurrentCell == null ||
                 dgvMIProductList.CurrentCell.Value == null) return;
 
             if (dgvMIProductList.CurrentCell.Value.ToString() != "删除") return;
 
-            dgvMIProductList.Rows.Remove(dgvMIProductList.CurrentRow);
+            ((DataRowView)dgvMIProductList.CurrentRow.DataBoundItem).Delete(); // mono: Rows.Remove leaves a bound grid's table as it was
             GetMealInfoPrice();
         }
 
@@ -893,6 +898,7 @@ namespace AlmeRio.ShopForm
 
         private void dgvMIProductClass_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (dgvMIProductClass.CurrentRow == null || dgvMIProductClass.CurrentRow.Cells["ClassChecked1"] == null) return;
             var classCell = dgvMIProductClass.CurrentRow.Cells["ClassChecked1"];
             // DBNull and null both count as unticked, so the first click ticks the row.
@@ -901,6 +907,7 @@ namespace AlmeRio.ShopForm
 
         private void dgvMIItemServer_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (dgvMIItemServer.CurrentRow == null || dgvMIItemServer.CurrentRow.Cells["ItemChecked"] == null) return;
             var classCell = dgvMIItemServer.CurrentRow.Cells["ItemChecked"];
             dgvMIItemServer.CurrentRow.Cells["ItemChecked"].Value = !Convert.ToBoolean(classCell.Value == DBNull.Value ? false : classCell.Value);

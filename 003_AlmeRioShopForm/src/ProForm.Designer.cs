@@ -1373,7 +1373,7 @@ namespace AlmeRio.ShopForm
             // 
             // CheckBoxPro
             // 
-            this.CheckBoxPro.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.CheckBoxPro.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // mono: a check box cell refuses Popup
             this.CheckBoxPro.HeaderText = "   ";
             this.CheckBoxPro.Name = "CheckBoxPro";
             this.CheckBoxPro.ReadOnly = true;

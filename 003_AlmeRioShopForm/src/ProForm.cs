@@ -741,7 +741,7 @@ namespace AlmeRio.ShopForm
             }
             if (dgvProSeries.Columns[e.ColumnIndex].Name.ToLower().Equals("button"))
             {
-                dgvProSeries.Rows.RemoveAt(e.RowIndex);
+                ((DataRowView)dgvProSeries.Rows[e.RowIndex].DataBoundItem).Delete(); // mono: RemoveAt leaves a bound grid's table as it was
             }
         }
 
@@ -756,7 +756,7 @@ namespace AlmeRio.ShopForm
             }
             if (dgvProductSer.Columns[e.ColumnIndex].Name.ToLower().Equals("button"))
             {
-                dgvProductSer.Rows.RemoveAt(e.RowIndex);
+                ((DataRowView)dgvProductSer.Rows[e.RowIndex].DataBoundItem).Delete(); // mono: RemoveAt leaves a bound grid's table as it was
             }
         }
 

@@ -177,7 +177,7 @@ namespace AlmeRio.ShopForm
             // 
             // CheckBoxSerItem
             // 
-            this.CheckBoxSerItem.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.CheckBoxSerItem.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // mono: a check box cell refuses Popup
             this.CheckBoxSerItem.HeaderText = " ";
             this.CheckBoxSerItem.Name = "CheckBoxSerItem";
             this.CheckBoxSerItem.ReadOnly = true;
