@@ -59,6 +59,74 @@ namespace AlmeRio.Tests
             return Convert.ToInt32(AccessHelper.ExecuteScalar(sql, args));
         }
 
+        private static void AddMeals(int count)
+        {
+            for (int i = 1; i <= count; i++)
+            {
+                ShopMealInfoBLLBase.Create_ShopMealInfoInsert(new AlmeRio.Entity.ShopMealInfoEntity
+                {
+                    MealName = "套餐" + i.ToString("00"), MealPrice = i, State = 1, ShopId = 1, MealBTime = DateTime.Today, MealETime = DateTime.Today.AddMonths(3)
+                });
+            }
+        }
+
+        [Fact]
+        public void MealsSearchPageAndDisableWithTheChosenPageSize()
+        {
+            AddMeals(25);
+            var form = OpenMeals();
+            var list = FormDriver.Find<DataGridView>(form, "dgvShopMealInfo");
+            Assert.Equal(20, list.Rows.Count);
+            Assert.Equal("一共: 2 页", FormDriver.Find<Label>(form, "lblMIPageCount").Text);
+            FormDriver.Find<Button>(form, "btnMIF").PerformClick();
+            Assert.Equal(5, list.Rows.Count);
+            Assert.False(FormDriver.Find<Button>(form, "btnMIF").Enabled);
+
+            FormDriver.Find<TextBox>(form, "txtMealName").Text = "套餐2";
+            FormDriver.Find<Button>(form, "btnMealInfoSelect").PerformClick();
+            Assert.Equal(6, list.Rows.Count);   // 套餐02, 套餐20..套餐25
+
+            // the page size chosen is the one the disable button binds with
+            FormDriver.Find<ComboBox>(form, "cboMIPageSize").SelectedIndex = 1;   // 30
+            list.Rows[0].Cells["Checked"].Value = true;
+            FormDriver.Find<Button>(form, "btnMIDisabled").PerformClick();
+            Assert.Equal(25, list.Rows.Count);
+            Assert.Equal(24, Scalar("SELECT COUNT(*) FROM ShopMealInfo WHERE State = 1"));
+            Assert.Equal("禁用", list.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["MealName"].Value.ToString() == "套餐25").Cells["MIState"].Value);
+            list.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["MealName"].Value.ToString() == "套餐25").Cells["Checked"].Value = true;
+            FormDriver.Find<Button>(form, "btnMIEnable").PerformClick();
+            Assert.Equal(25, Scalar("SELECT COUNT(*) FROM ShopMealInfo WHERE State = 1"));
+        }
+
+        [Fact]
+        public void MealWithATakenNameOrEndBeforeStartIsNotSaved()
+        {
+            AddMeals(1);
+            var form = OpenMeals();
+            FormDriver.Find<Button>(form, "btnMealInfoAdd").PerformClick();
+            var name = FormDriver.Find<TextBox>(form, "txtMIMealName");
+            name.Text = "套餐01";
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(name, new object[] { EventArgs.Empty });
+            Assert.True(FormDriver.Find<Label>(form, "lblMIMealName").Visible);
+            FormDriver.Find<Button>(form, "btnMISave").PerformClick();
+            Assert.Equal(1, Scalar("SELECT COUNT(*) FROM ShopMealInfo"));
+
+            name.Text = "新套餐";
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(name, new object[] { EventArgs.Empty });
+            var end = FormDriver.Find<DateTimePicker>(form, "dtpMIETime");
+            end.Value = DateTime.Today.AddDays(-1);
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(end, new object[] { EventArgs.Empty });
+            FormDriver.Find<Button>(form, "btnMISave").PerformClick();
+            Assert.Equal(1, Scalar("SELECT COUNT(*) FROM ShopMealInfo"));
+
+            // cancelled, a new add starts with fresh dates and saves
+            FormDriver.Find<Button>(form, "btnMICancel").PerformClick();
+            FormDriver.Find<Button>(form, "btnMealInfoAdd").PerformClick();
+            name.Text = "新套餐";
+            FormDriver.Find<Button>(form, "btnMISave").PerformClick();
+            Assert.Equal(2, Scalar("SELECT COUNT(*) FROM ShopMealInfo"));
+        }
+
         [Fact]
         public void MealWithPickedServicesAndPartsSavesItsTotalsAndReadsBackAfterRestart()
         {
