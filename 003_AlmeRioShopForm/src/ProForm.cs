@@ -144,6 +144,7 @@ namespace AlmeRio.ShopForm
             txtProInPriceEdit.Text = "";
             cboProSx.SelectedIndex = 0;
             chkJp.Checked = false;
+            rdoProYesEdit.Checked = true;
 
         }
 
@@ -462,7 +463,7 @@ namespace AlmeRio.ShopForm
             }
 
             //配件添加时检查有无重复名称
-            if (proManage.CheckRepeat(this.txtProNameEdit.Text.Trim(), this.cboProMinEdit.SelectedValue.ToString()))
+            if (proManage.CheckRepeat(this.txtProNameEdit.Text.Trim(), cboProMinEdit.SelectedIndex <= 0 ? "4636" : this.cboProMinEdit.SelectedValue.ToString()))
             {
                 this.txtProNameEdit.Focus();
                 MessageBox.Show("系统中在此配件分类中已存在此名称的配件");
