@@ -179,5 +179,190 @@ namespace AlmeRio.Tests
             Assert.Equal(200m, meal.MealPrice);
             Assert.Equal(new[] { 3 }, MealItemInfoBLLBase.Get_MealItemInfoMany("MealId = " + meal.MealId + " AND ServerId > 0", "MealItemId", 0).Select(l => l.ServerId).ToArray());
         }
+
+        // ---- service categories (SerType) ----
+
+        [Fact]
+        public void ServiceCategoryAddedEditedAndSwitchedReadsBackAfterRestart()
+        {
+            var form = Open<SerType>("服务分类");
+            var grid = FormDriver.Find<DataGridView>(form, "dgvSerItem");
+            Assert.Equal(2, grid.Rows.Count);
+            FormDriver.Find<TextBox>(form, "txtSerTypeNameAdd").Text = "钣金喷漆";
+            FormDriver.Find<RadioButton>(form, "rdoSerTypeNoAdd").Checked = true;
+            Assert.Contains(FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnSerTypeAdd").PerformClick()), t => t.Contains("操作成功"));
+            Assert.Equal(2, grid.Rows.Count);   // the list shows enabled categories
+            FormDriver.Find<ComboBox>(form, "cboSerItemState").SelectedIndex = 2;   // 禁用
+            FormDriver.Find<Button>(form, "btnSerItemQuery").PerformClick();
+            Assert.Equal("钣金喷漆", grid.Rows.Cast<DataGridViewRow>().Single().Cells["ShopItemNameSerItem"].Value);
+
+            ClickCell(grid, "Button", 0);
+            Assert.True(FormDriver.Find<RadioButton>(form, "rdoSerItemNo").Checked);
+            FormDriver.Find<TextBox>(form, "txtSerItemNameEdit").Text = "钣金";
+            FormDriver.Find<RadioButton>(form, "rdoSerItemYes").Checked = true;
+            FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnSerItemSave").PerformClick());
+            var saved = ShopItemListBLLBase.Get_ShopItemListMany("ShopItemName = '钣金'", "", 0).Single();
+            Assert.Equal(1, saved.State);
+            Assert.Equal(1, saved.ShopId);
+
+            form = Open<SerType>("服务分类");
+            grid = FormDriver.Find<DataGridView>(form, "dgvSerItem");
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["ShopItemNameSerItem"].Value.ToString() == "钣金");
+            FormDriver.Find<TextBox>(form, "txtSerItemName").Text = "洗车";
+            FormDriver.Find<Button>(form, "btnSerItemQuery").PerformClick();
+            ClickCell(grid, "CheckBoxSerItem", 0);
+            Assert.Contains(FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnSerItemNo").PerformClick()), t => t.Contains("操作成功"));
+            Assert.Equal(0, ShopItemListBLLBase.Get_ShopItemListEntity(1).State);
+            Assert.Equal(0, grid.Rows.Count);
+        }
+
+        [Fact]
+        public void ServiceCategoriesPageByTwenty()
+        {
+            for (int i = 0; i < 23; i++)
+            {
+                ShopItemListBLLBase.Create_ShopItemListInsert(new AlmeRio.Entity.ShopItemListEntity { ShopItemName = "分类" + i, ShopId = 1, State = 1 });
+            }
+            var form = Open<SerType>("服务分类");
+            var grid = FormDriver.Find<DataGridView>(form, "dgvSerItem");
+            Assert.Equal(20, grid.Rows.Count);
+            FormDriver.Find<Button>(form, "btnSerItemNext").PerformClick();
+            Assert.Equal(5, grid.Rows.Count);
+            FormDriver.Find<Button>(form, "btnSerItemNext").PerformClick();
+            Assert.Equal(5, grid.Rows.Count);
+            FormDriver.Find<Button>(form, "btnSerItemLast").PerformClick();
+            Assert.Equal(20, grid.Rows.Count);
+        }
+
+        // ---- parts (ProForm) ----
+
+        /// <summary>Types into a ListText and picks the entry shown with that text, as a user does.</summary>
+        private static void Pick(ListText.ListText box, string text)
+        {
+            var input = box.Controls.Find("textBox1", true).OfType<TextBox>().Single();
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { EventArgs.Empty });
+            input.Text = text;
+            var list = box.Controls.Find("listBox1", true).OfType<ListBox>().Single();
+            list.SelectedIndex = list.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(text);
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { new KeyEventArgs(Keys.Return) });
+        }
+
+        private static void FillPart(ProForm form, string name, int topClass, int subClass)
+        {
+            FormDriver.Find<TextBox>(form, "txtProNameEdit").Text = name;
+            FormDriver.Find<TextBox>(form, "txtProPriceEdit").Text = "150";
+            FormDriver.Find<TextBox>(form, "txtProInPriceEdit").Text = "90";
+            FormDriver.Find<TextBox>(form, "txtProUnitEdit").Text = "套";
+            FormDriver.Find<ComboBox>(form, "cboProMaxEdit").SelectedIndex = topClass;
+            FormDriver.Find<ComboBox>(form, "cboProMinEdit").SelectedIndex = subClass;
+        }
+
+        private static string Save(ProForm form)
+        {
+            return string.Join("|", FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnProSave").PerformClick()));
+        }
+
+        [Fact]
+        public void PartWithSeriesAndServicesAddedAndEditedReadsBackAfterRestart()
+        {
+            var form = Open<ProForm>("配件管理");
+            Assert.Equal(2, FormDriver.Find<DataGridView>(form, "dgvPro").Rows.Count);
+            FormDriver.Find<Button>(form, "btnProAdd").PerformClick();
+            FillPart(form, "刹车片", 2, 2);   // 保养配件 / 滤清器
+            Pick(FormDriver.Find<ListText.ListText>(form, "ltProBrand"), "大众");
+            var series = FormDriver.Find<ListText.ListText>(form, "ltProSeries");
+            Pick(series, "朗逸");
+            FormDriver.Find<Button>(form, "btnAddProSeries").PerformClick();
+            Pick(series, "帕萨特");
+            FormDriver.Find<Button>(form, "btnAddProSeries").PerformClick();
+            FormDriver.Find<ComboBox>(form, "cboProSerType").SelectedIndex = 1;   // 保养维修
+            Pick(FormDriver.Find<ListText.ListText>(form, "ltProSer"), "更换机油");
+            FormDriver.Find<Button>(form, "btnAddProSer").PerformClick();
+            Assert.Contains("操作成功", Save(form));
+
+            var part = ShopProductBLLBase.Get_ShopProductMany("ProductName = '刹车片'", "", 0).Single();
+            Assert.Equal(4, part.ShopProClassId);
+            Assert.Equal(150m, part.ProductPrice);
+            Assert.Equal(1, part.State);
+            Assert.Equal(Cn2Py.GetPinyinToJm("刹车片") + "_" + Cn2Py.GetPinyinToJm("滤清器"), part.NameJm);
+            Assert.Equal(2, Scalar("SELECT COUNT(*) FROM ProDetilsSeries WHERE ProductId = @p0", part.ProductId));
+            Assert.Equal(3, Scalar("SELECT SerId FROM ProDetilsSer WHERE ProductId = @p0", part.ProductId));
+
+            form = Open<ProForm>("配件管理");
+            ClickCell(FormDriver.Find<DataGridView>(form, "dgvPro"), "Button", 0);
+            Assert.Equal("刹车片", FormDriver.Find<TextBox>(form, "txtProNameEdit").Text);
+            Assert.Equal("滤清器", FormDriver.Find<ComboBox>(form, "cboProMinEdit").Text);
+            var seriesGrid = FormDriver.Find<DataGridView>(form, "dgvProSeries");
+            Assert.Equal(2, seriesGrid.Rows.Count);
+            ClickCell(seriesGrid, "Button", 0);
+            FormDriver.Find<ComboBox>(form, "cboProSerType").SelectedIndex = 0;   // 洗车美容
+            Pick(FormDriver.Find<ListText.ListText>(form, "ltProSer"), "普通洗车");
+            FormDriver.Find<Button>(form, "btnAddProSer").PerformClick();
+            FormDriver.Find<TextBox>(form, "txtProPriceEdit").Text = "160";
+            Assert.Contains("操作成功", Save(form));   // unchanged name is no duplicate of itself
+
+            Assert.Equal(160m, ShopProductBLLBase.Get_ShopProductEntity(part.ProductId).ProductPrice);
+            Assert.Equal(1, Scalar("SELECT COUNT(*) FROM ProDetilsSeries WHERE ProductId = @p0", part.ProductId));
+            Assert.Equal(2, Scalar("SELECT COUNT(*) FROM ProDetilsSer WHERE ProductId = @p0", part.ProductId));
+
+            form = Open<ProForm>("配件管理");
+            ClickCell(FormDriver.Find<DataGridView>(form, "dgvPro"), "Button", 0);
+            Assert.Single(FormDriver.Find<DataGridView>(form, "dgvProSeries").Rows.Cast<DataGridViewRow>());
+            Assert.Equal(2, FormDriver.Find<DataGridView>(form, "dgvProductSer").Rows.Count);
+        }
+
+        [Fact]
+        public void PartNameTakenInItsClassIsRefusedAndANewPartStartsEnabled()
+        {
+            var form = Open<ProForm>("配件管理");
+            FormDriver.Find<Button>(form, "btnProAdd").PerformClick();
+            FillPart(form, "全合成机油", 2, 1);   // seed part of 机油
+            Assert.Contains("已存在此名称", Save(form));
+            FillPart(form, "杂件", 0, 0);        // no subclass: class 4636
+            Assert.Contains("操作成功", Save(form));
+            Assert.Equal(4636, ShopProductBLLBase.Get_ShopProductMany("ProductName = '杂件'", "", 0).Single().ShopProClassId);
+            FormDriver.Find<Button>(form, "btnProAdd").PerformClick();
+            FillPart(form, "杂件", 0, 0);
+            Assert.Contains("已存在此名称", Save(form));
+            FormDriver.Find<Button>(form, "btnProBack").PerformClick();
+
+            // edit a part to disabled; the next new part starts enabled again
+            ClickCell(FormDriver.Find<DataGridView>(form, "dgvPro"), "Button", 0);
+            FormDriver.Find<RadioButton>(form, "rdoProNoEdit").Checked = true;
+            Assert.Contains("操作成功", Save(form));
+            FormDriver.Find<Button>(form, "btnProAdd").PerformClick();
+            Assert.True(FormDriver.Find<RadioButton>(form, "rdoProYesEdit").Checked);
+        }
+
+        [Fact]
+        public void PartsSearchPageAndSwitch()
+        {
+            for (int i = 0; i < 22; i++)
+            {
+                ShopProductBLLBase.Create_ShopProductInsert(new AlmeRio.Entity.ShopProductEntity { ProductName = "螺丝" + i, ShopProClassId = 4636, State = 1 });
+            }
+            var form = Open<ProForm>("配件管理");
+            var grid = FormDriver.Find<DataGridView>(form, "dgvPro");
+            Assert.Equal(20, grid.Rows.Count);
+            FormDriver.Find<Button>(form, "btnProNext").PerformClick();
+            Assert.Equal(4, grid.Rows.Count);
+
+            FormDriver.Find<ComboBox>(form, "cboProMax").SelectedIndex = 2;   // 保养配件: 机油, 滤清器
+            FormDriver.Find<Button>(form, "btnProQuery").PerformClick();
+            Assert.Equal(2, grid.Rows.Count);
+            FormDriver.Find<ComboBox>(form, "cboProMin").SelectedIndex = 1;   // 机油
+            FormDriver.Find<TextBox>(form, "txtProNo").Text = "P0001";
+            FormDriver.Find<Button>(form, "btnProQuery").PerformClick();
+            Assert.Equal("全合成机油", grid.Rows.Cast<DataGridViewRow>().Single().Cells["ProductNamePro"].Value);
+            Assert.Equal("保养配件", grid.Rows[0].Cells["pnMaxpro"].Value);
+
+            ClickCell(grid, "CheckBoxPro", 0);
+            Assert.Contains("操作成功", string.Join("|", FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnProNo").PerformClick())));
+            Assert.Equal(0, ShopProductBLLBase.Get_ShopProductEntity(1).State);
+            Assert.Equal(0, grid.Rows.Count);
+            FormDriver.Find<ComboBox>(form, "cboProState").SelectedIndex = 2;   // 禁用
+            FormDriver.Find<Button>(form, "btnProQuery").PerformClick();
+            Assert.Equal("禁用", grid.Rows.Cast<DataGridViewRow>().Single().Cells["StatePro"].Value);
+        }
     }
 }
