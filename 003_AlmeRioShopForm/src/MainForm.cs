@@ -37,6 +37,8 @@ namespace AlmeRio.ShopForm
             // customers
 
             // parts, service categories, meals
+            AddEntry("配件管理", () => new ProForm());
+            AddEntry("服务分类", () => new SerType());
             AddEntry("套餐管理", () => new MealForm());
 
             // stock
