@@ -38,6 +38,9 @@ namespace AlmeRio.ShopForm
             AddEntry("客户管理", () => new UserForm(EditUser));
 
             // parts, service categories, meals
+            AddEntry("配件管理", () => new ProForm());
+            AddEntry("服务分类", () => new SerType());
+            AddEntry("套餐管理", () => new MealForm());
 
             // stock
 
