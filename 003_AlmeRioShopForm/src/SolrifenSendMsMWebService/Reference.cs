@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Configuration;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
@@ -12,9 +11,12 @@ namespace AlmeRio.ShopForm.SolrifenSendMsMWebService
     [DesignerCategory("code")]
     public class SendMsM : SoapHttpClientProtocol
     {
-        // Read before the base constructor runs: under mono, building a SOAP client can switch the
-        // configuration system to System.Web's, after which appSettings read empty.
-        private static readonly string ServiceUrl = ConfigurationManager.AppSettings["SendMsMUrl"];
+        private static readonly string ServiceUrl;
+
+        static SendMsM()
+        {
+            ServiceUrl = ServerKey.Setting("SendMsMUrl");
+        }
 
         public SendMsM()
         {
