@@ -244,7 +244,9 @@ namespace AlmeRio.ShopForm
             txtSUBossHead.Text = shopUserEntity.ShopBossHead;
             // Setting the province text selects that province and runs
             // cboSUProvince_SelectedIndexChanged. That reloads the cities and clears the county,
-            // so city and county must be set after it.
+            // so city and county must be set after it. The selection is cleared first so that the
+            // first province, already selected by the binding, also loads its cities.
+            cboSUProvince.SelectedIndex = -1;
             cboSUProvince.Text = shopUserEntity.ShopProvince;
             cboSUCity.Text = shopUserEntity.ShopCity;
             txtSUCounty.Text = shopUserEntity.ShopCounty;
