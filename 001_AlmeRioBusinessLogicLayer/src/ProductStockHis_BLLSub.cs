@@ -1,3 +1,5 @@
+using System.Data;
+
 namespace AlmeRio.BusinessLogicLayer
 {
     /// <summary>
@@ -13,6 +15,14 @@ namespace AlmeRio.BusinessLogicLayer
             // Forwards both arguments unchanged to the shared static data-layer object; this
             // method adds no checks of its own.
             _dal.DelPordStockHis(obj, id);
+        }
+
+        /// <summary>
+        /// 库存流水分页查询: isIn joins the receipts (ProdBuyIn), else the sales (ProdSales), through BuySalID
+        /// </summary>
+        public static DataTable GetProductStockHisPageQuery(bool isIn, string where, string proWhere, string order, int pageId, int pageSize, ref int pageCount, ref int rowCount)
+        {
+            return _dal.GetProductStockHisPageQuery(isIn, where, proWhere, order, pageId, pageSize, ref pageCount, ref rowCount);
         }
     }
 }

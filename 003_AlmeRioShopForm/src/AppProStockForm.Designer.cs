@@ -939,7 +939,6 @@ namespace AlmeRio.ShopForm
             this.txtInStockRemarkEdit.Name = "txtInStockRemarkEdit";
             this.txtInStockRemarkEdit.Size = new System.Drawing.Size(200, 78);
             this.txtInStockRemarkEdit.TabIndex = 16;
-            this.txtInStockRemarkEdit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInStockPriceEdit_KeyPress);
             // 
             // label261
             // 

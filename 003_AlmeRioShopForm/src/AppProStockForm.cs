@@ -392,7 +392,7 @@ namespace AlmeRio.ShopForm
 
             if (this.txtInStockProNo.Text.Trim() != "")
             {
-                where += " and ShopProduct.ProductVersion like '%" + this.txtInStockProNo.Text.Trim().Replace("'", "''") + "%'  ";
+                where += " and ShopProduct.Productno like '%" + this.txtInStockProNo.Text.Trim().Replace("'", "''") + "%'  ";
             }
 
             SaveFileDialog fd = new SaveFileDialog();

@@ -403,7 +403,7 @@ namespace AlmeRio.ShopForm
             }
             if (txtInStockProNo.Text.Trim() != "")
             {
-                proWhere += " and ShopProduct.ProductVersion like '%" + txtInStockProNo.Text.Trim().Replace("'", "''") + "%'  ";
+                proWhere += " and ShopProduct.Productno like '%" + txtInStockProNo.Text.Trim().Replace("'", "''") + "%'  ";
             }
 
             SaveFileDialog sfd = new SaveFileDialog();

@@ -39,6 +39,7 @@ namespace AlmeRio.ShopForm
             // parts, service categories, meals
 
             // stock
+            AddEntry("库存导入", () => new MessageForm());
 
             // billing
 

@@ -82,6 +82,7 @@ and ps.BuyInType=d5.id " +
             return;
         }
 
+#if OFFICE_INTEROP // Office automation: Windows with Office only, and never called
         /// <summary>
         /// 导出文件
         /// </summary>
@@ -127,6 +128,7 @@ and ps.BuyInType=d5.id " +
             }
             xBk.SaveCopyAs(strFileName);
         }
+#endif
 
         /// <summary>
         /// 入库查询列表
@@ -162,7 +164,7 @@ and ps.BuyInType=d5.id " +
                 return;
             }
             IList<ShopProductEntity> proList = ShopProductBLLBase.Get_ShopProductMany(proWhere, "state", 0);
-            if (proList.Count > 0)
+            if (proList != null) // a filter matching no part lists nothing: in(0)
             {
                 string pIds = "0";
                 for (int i = 0; i < proList.Count; i++)

@@ -38,6 +38,7 @@ namespace AlmeRio.ShopForm.Query
         }
 
 
+#if OFFICE_INTEROP // Office automation: Windows with Office only, and never called
         /// <summary>
         /// dataTable导出到Excel
         /// </summary>
@@ -80,6 +81,7 @@ namespace AlmeRio.ShopForm.Query
             }
             xlBook.SaveCopyAs(strFileName);
         }
+#endif
 
         //查询出库
         public DataTable GetOutStockQuery()
@@ -113,7 +115,7 @@ namespace AlmeRio.ShopForm.Query
             }
             //查询商品集合
             IList<ShopProductEntity> proList = ShopProductBLLBase.Get_ShopProductMany(proWhere, "state", 0);
-            if (proList.Count > 0)
+            if (proList != null) // a filter matching no part lists nothing: in(0)
             {
                 string proIds = "0";
                 for (int i = 0; i < proList.Count; i++)

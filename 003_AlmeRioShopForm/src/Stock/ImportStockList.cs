@@ -149,7 +149,7 @@ namespace AlmeRio.ShopForm.Stock
                     {
                         ShopId = ShopParameter.ShopId,
                         CreateDate = DateTime.Now,
-                        HisType = 13003,
+                        HisType = 0,
                         LastNum = ShopProductBLLBase.Get_ShopProductEntity(Convert.ToInt32(buyInde.ProductId)).StockNum,
                         ProductId = buyInde.ProductId,
                         StockNum = buyInde.ProductnUM,
@@ -178,34 +178,11 @@ namespace AlmeRio.ShopForm.Stock
         /// <returns></returns>
         private DataTable GetExcelData(string path)
         {
-            string connStr = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path + ";Extended Properties='Excel 8.0;HDR=yes'";
-            if (path.ToLower().IndexOf(".xlsx") > 0 && path.ToLower().EndsWith("xlsx"))
-            {
-                connStr = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path + ";Extended Properties='Excel 8.0;HDR=yes'";
-            }
-            // ".xlsx" also contains ".xls", but it fails EndsWith("xls"), so only a real .xls path
-            // switches to Jet. Any other extension keeps the ACE string.
-            if (path.ToLower().IndexOf(".xls") > 0 && path.ToLower().EndsWith("xls"))
-            {
-                connStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source='" + path + "';Extended Properties=Excel 8.0";
-            }
-            DataSet ds = new DataSet();
-            System.Data.OleDb.OleDbConnection SQLConn = new System.Data.OleDb.OleDbConnection(connStr);
             try
             {
-                if (SQLConn.State.ToString() == "Closed")
-                {
-                    SQLConn.Open();
-                }
-                ds.Clear();
-
-                // Only Sheet1 is read. HDR=yes makes the first row supply the column names used
-                // above.
-                string strExcel = "SELECT * FROM  [Sheet1$]";
-                System.Data.OleDb.OleDbDataAdapter SQLAdapter = new System.Data.OleDb.OleDbDataAdapter(strExcel, SQLConn);
-                SQLAdapter.Fill(ds, "[Sheet1$]");
-                SQLConn.Close();
-                return ds.Tables[0];
+                // Only Sheet1 is read (NPOI, .xls or .xlsx; mono has no OleDb). Its first row supplies the
+                // column names used above.
+                return AlmeRio.Common.DataTools.ImportExcel(path, "Sheet1", true).Tables[0];
             }
             catch
             {

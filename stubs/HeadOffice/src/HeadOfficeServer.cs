@@ -33,6 +33,7 @@ namespace HeadOffice
             _listener.Prefixes.Add(prefix);
             _handlers = new Dictionary<string, Func<Dictionary<string, string>, string>>
             {
+                { "InDent", InDent },
                 { "UpdateShop", UpdateShop },
             };
         }
@@ -97,6 +98,22 @@ namespace HeadOffice
         public List<XElement> Records(string method)
         {
             return Directory.GetFiles(RecordsFolder, method + "-*.xml").OrderBy(f => f).Select(f => XElement.Load(f)).ToList();
+        }
+
+        /// <summary>
+        /// 配件申请: with the right key the call is recorded; true when the recorded request reads back with a
+        /// "date*remark*code" header and "webId*qty" items joined by '+'. A wrong key is refused unrecorded.
+        /// </summary>
+        private string InDent(Dictionary<string, string> args)
+        {
+            string key;
+            if (!args.TryGetValue("key", out key) || key != Key) return "false";
+            XElement sent = XElement.Load(Record("InDent", args));
+            string header = (string)sent.Element("header") ?? "";
+            string items = (string)sent.Element("items") ?? "";
+            bool ok = header.Split('*').Length == 3 && items.Length > 0
+                      && items.Split('+').All(i => System.Text.RegularExpressions.Regex.IsMatch(i, @"^-?\d+\*\d+$"));
+            return ok ? "true" : "false";
         }
 
         /// <summary>门店信息上报: recorded; true when the recorded shop reads back with its code.</summary>
