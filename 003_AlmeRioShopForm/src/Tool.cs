@@ -3,10 +3,17 @@ using System.Text.RegularExpressions;
 namespace AlmeRio.ShopForm
 {
     /// <summary>
-    /// 输入检查 used by the stock forms' line grids.
+    /// Helpers the forms call as Tool.X. It lives in AlmeRio.ShopForm so that, inside this namespace, it wins over
+    /// ListText.Tool from the forms' using lines.
     /// </summary>
     public static class Tool
     {
+        /// <summary>拼音首字母: the same as Cn2Py.GetPinyinToJm.</summary>
+        public static string GetPinyinToJm(string text)
+        {
+            return Cn2Py.GetPinyinToJm(text);
+        }
+
         /// <summary>数量: a non-negative whole number, e.g. "12".</summary>
         public static bool CheckNum(string text)
         {
