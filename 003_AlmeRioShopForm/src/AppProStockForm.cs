@@ -708,7 +708,7 @@ namespace AlmeRio.ShopForm
             {
                 // After a line is removed, the total is recomputed as the sum of price × quantity.
                 // For example, 12.50×2 + 3.00×4 gives "37.00". A null quantity counts as 0.
-                this.dgvInStockPro.Rows.RemoveAt(e.RowIndex);
+                ((DataRowView)dgvInStockPro.Rows[e.RowIndex].DataBoundItem).Delete(); // mono: RemoveAt leaves a bound grid's table as it was
                 decimal sum = 0;
                 for (int i = 0; i < dgvInStockPro.Rows.Count; i++)
                 {

@@ -572,7 +572,7 @@ namespace AlmeRio.ShopForm
 
             if (dgvInStockPro.Columns[e.ColumnIndex].Name.ToLower().Equals("button"))
             {
-                dgvInStockPro.Rows.RemoveAt(e.RowIndex);
+                ((DataRowView)dgvInStockPro.Rows[e.RowIndex].DataBoundItem).Delete(); // mono: RemoveAt leaves a bound grid's table as it was
 
                 decimal payCount = 0;
                 for (int i = 0; i < dgvInStockPro.Rows.Count; i++)

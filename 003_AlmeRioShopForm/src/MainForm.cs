@@ -43,6 +43,8 @@ namespace AlmeRio.ShopForm
             AddEntry("套餐管理", () => new MealForm());
 
             // stock
+            AddEntry("入库管理", () => new InStockForm());
+            AddEntry("配件申请", () => new AppProStockForm());
             AddEntry("库存导入", () => new MessageForm());
 
             // billing

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Net;
 using System.Text;
 using AlmeRio.BusinessLogicLayer;
 using AlmeRio.Entity;
@@ -65,7 +64,7 @@ namespace AlmeRio.ShopForm
 
         private static string Text(string value)
         {
-            return WebUtility.HtmlEncode(value ?? "");
+            return (value ?? "").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Configuration;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
@@ -12,9 +11,16 @@ namespace AlmeRio.ShopForm.SolrifenInDentInfoWebService
     [DesignerCategory("code")]
     public class InDentInfo : SoapHttpClientProtocol
     {
+        private static readonly string ServiceUrl;
+
+        static InDentInfo()
+        {
+            ServiceUrl = ServerKey.Setting("InDentInfoUrl");
+        }
+
         public InDentInfo()
         {
-            Url = ConfigurationManager.AppSettings["InDentInfoUrl"];
+            Url = ServiceUrl;
         }
 
         /// <summary>header "date*remark*code", items "webId*qty+webId*qty"; true when head office took the request.</summary>
