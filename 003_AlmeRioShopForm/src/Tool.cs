@@ -1,3 +1,5 @@
+using System.Text.RegularExpressions;
+
 namespace AlmeRio.ShopForm
 {
     /// <summary>
@@ -10,6 +12,18 @@ namespace AlmeRio.ShopForm
         public static string GetPinyinToJm(string text)
         {
             return Cn2Py.GetPinyinToJm(text);
+        }
+
+        /// <summary>数量: a non-negative whole number, e.g. "12".</summary>
+        public static bool CheckNum(string text)
+        {
+            return text != null && Regex.IsMatch(text, @"^\d+$");
+        }
+
+        /// <summary>金额: a non-negative amount, e.g. "0", "12.5" or "12.5000" as a decimal prints.</summary>
+        public static bool CheckMoney(string text)
+        {
+            return text != null && Regex.IsMatch(text, @"^\d+(\.\d+)?$");
         }
     }
 }
