@@ -47,5 +47,11 @@ namespace AlmeRio.BusinessLogicLayer
         {
             return _dal.Delete(id);
         }
+
+        /// <summary>Deletes the rows matching where.</summary>
+        public static int EmpDetailPatchDelete(string where)
+        {
+            return _dal.DeleteMany(where);
+        }
     }
 }

@@ -91,6 +91,10 @@ namespace AlmeRio.Common
             {
                 mail.Bcc.Add(bCC);
             }
+            if (!string.IsNullOrEmpty(cC))
+            {
+                mail.CC.Add(cC);
+            }
             mail.Subject = subject;
             mail.IsBodyHtml = isHtml;
             mail.Body = body;
@@ -118,6 +122,10 @@ namespace AlmeRio.Common
             if (!string.IsNullOrEmpty(bCC))
             {
                 mail.Bcc.Add(bCC);
+            }
+            if (!string.IsNullOrEmpty(cC))
+            {
+                mail.CC.Add(cC);
             }
             mail.Subject = subject;
             mail.IsBodyHtml = isHtml;

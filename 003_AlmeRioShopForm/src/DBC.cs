@@ -25,7 +25,7 @@ namespace AlmeRio.ShopForm
                     c[i] = (char)12288;//空格转全角
                     continue;
                 }
-                else if (c[i] < 127)//除空格外的其它符号
+                else if (c[i] > 32 && c[i] < 127)//除空格外的其它符号
                     c[i] = (char)(c[i] + 65248);
             }
             return new string(c);

@@ -50,10 +50,10 @@ namespace AlmeRio.ShopForm.Finance
                                 IList<ConDetilsMealEntity> conDetilsMealList = ConDetilsMealBLLBase.Get_ConDetilsMealMany(" CusConsumptionId = " + cusConId, "CusConsumptionId", -1);
                                 
                                 //获取消费单商品成本
-                                result += conDetilsList.Select(entity => entity.ProductId).Where(prodId => prodId > 0).Select(prodId => ShopProductBLLBase.Get_ShopProductEntity(prodId)).Where(product => product != null).Select(product => product.InPrice).Sum();
+                                result += conDetilsList.Where(entity => entity.ProductId > 0).Select(entity => new { entity.ConDetilsNum, product = ShopProductBLLBase.Get_ShopProductEntity(entity.ProductId) }).Where(a => a.product != null).Sum(a => a.product.InPrice * a.ConDetilsNum);
 
                                 //获取消费单套餐成本
-                                result += conDetilsMealList.Select(entity => MealItemInfoBLLBase.Get_MealItemInfoEntity(entity.MealId)).Where(mealItemInfo => mealItemInfo != null && mealItemInfo.ProdId > 0).Select(mealItemInfo => ShopProductBLLBase.Get_ShopProductEntity(mealItemInfo.ProdId)).Where(shopProduct => shopProduct != null).Select(shopProduct => shopProduct.InPrice).Sum();
+                                result += conDetilsMealList.SelectMany(entity => MealItemInfoBLLBase.Get_MealItemInfoMany(" MealId = " + entity.MealId, "MealItemId", -1)).Where(mealItemInfo => mealItemInfo.ProdId > 0).Select(mealItemInfo => new { mealItemInfo.ItemNum, shopProduct = ShopProductBLLBase.Get_ShopProductEntity(mealItemInfo.ProdId) }).Where(a => a.shopProduct != null).Sum(a => a.shopProduct.InPrice * a.ItemNum);
                             }
                         }
                         catch (Exception) { }

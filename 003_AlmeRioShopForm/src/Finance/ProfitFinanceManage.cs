@@ -126,6 +126,7 @@ namespace AlmeRio.ShopForm.Finance
                                                                 mealItemInfo = mealItemInfo,
                                                                 shopProduct = ShopProductBLLBase.Get_ShopProductEntity(mealItemInfo.ProdId)//套餐中的产品
                                                             })
+                                                            .Where(a => a.shopProduct != null)
                                                             .Sum(a => a.shopProduct.InPrice * a.mealItemInfo.ItemNum));//统计 套餐
                             }
                         }

@@ -99,7 +99,7 @@ namespace AlmeRio.ShopForm.Query
             string cusConsumptionSql = "SELECT CusConsumption.CusConsumptionId" +
             ", CusConsumption.CusCarId, CustomerUser.Username, CustomerCar.CusCarCode, CustomerCar.CarSeriesId, CusConsumption.CreatDate" +
             " FROM (CusConsumption LEFT JOIN CustomerUser ON CusConsumption.CusConIsMember = CustomerUser.UserId)" +
-            " LEFT JOIN CustomerCar ON CustomerCar.UserId = CustomerUser.UserId" +
+            " LEFT JOIN CustomerCar ON CusConsumption.CusCarId = CustomerCar.CusCarId" +
             " WHERE " + Where +
             " Order By CreatDate DESC";
 

@@ -75,12 +75,13 @@ namespace AlmeRio.ShopForm.Query
                 {
                     size = (rowCount - (pageSize * (pageId - 1)));
                 }
-                sql = " SELECT TOP " + size + " * FROM (SELECT TOP " + (pageSize * pageId) +
+                sql = " SELECT * FROM (SELECT TOP " + size + " * FROM (SELECT TOP " + (pageSize * pageId) +
                       " * FROM (SELECT CustomerUser.UserId, CustomerCar.CusCarId, CusConsumption.CusConsumptionId, CusConsumption.CusConCode, CreatDate, CustomerUser.Username, CustomerUser.Usertype, CustomerCar.CusCarCode, Payment, RatePrice, CusConPrice, CusConIsPay, CusConsumption.CreatwUserId, CusConsumption.ResponsibleId, CusConsumption.FillId " +
                       " FROM ((CusConsumption LEFT JOIN CustomerCar ON CusConsumption.CusCarId = CustomerCar.CusCarId) LEFT JOIN CustomerUser ON CustomerUser.UserId = CustomerCar.UserId) LEFT JOIN CusMembership on CusMembership.UserId = CustomerUser.UserId WHERE " +
                       Where +
                       " ORDER BY CusConPrice DESC "
                       + ") ORDER BY CusConPrice DESC "
+                      + ") ORDER BY CusConPrice ASC "
                       + ") ORDER BY CusConPrice DESC ";
                 return AccessHelper.ExecuteDataSet(sql).Tables[0];
             }
@@ -98,12 +99,13 @@ namespace AlmeRio.ShopForm.Query
                 {
                     size = (rowCount - (pageSize * (pageId - 1)));
                 }
-                sql = " SELECT TOP " + size + " * FROM (SELECT TOP " + (pageSize * pageId) +
+                sql = " SELECT * FROM (SELECT TOP " + size + " * FROM (SELECT TOP " + (pageSize * pageId) +
                       " * FROM (SELECT CustomerUser.UserId, CustomerCar.CusCarId, CusConsumption.CusConsumptionId, CusConsumption.CusConCode, CreatDate, CustomerUser.Username, CustomerUser.Usertype, CustomerCar.CusCarCode, Payment, RatePrice, CusConPrice, CusConIsPay, CusConsumption.CreatwUserId, CusConsumption.ResponsibleId, CusConsumption.FillId " +
                       " FROM (CusConsumption LEFT JOIN CustomerCar ON CusConsumption.CusCarId = CustomerCar.CusCarId) LEFT JOIN CustomerUser ON CustomerUser.UserId = CustomerCar.UserId WHERE " +
                       Where +
                       " ORDER BY CusConPrice DESC "
                       + ") ORDER BY CusConPrice DESC "
+                      + ") ORDER BY CusConPrice ASC "
                       + ") ORDER BY CusConPrice DESC ";
                 return AccessHelper.ExecuteDataSet(sql).Tables[0];
             }

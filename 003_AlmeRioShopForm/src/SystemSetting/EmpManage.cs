@@ -23,7 +23,11 @@ namespace AlmeRio.ShopForm.SystemSetting
             IList<ShopEmployeeEntity> list = ShopEmployeeBLLBase.Get_ShopEmployeePage("shopid=" + ShopParameter.ShopId.ToString() + " and " + where, "ShopEmpId", pageId, pageSize, out pageCount, out rowCount);
             if (list.Count > 0)
             {
-                DataTable dt = ObjToDataTable<ShopEmployeeEntity>.ToDataTable(list);
+                // The state column becomes text, so it is retyped before the rows are copied in.
+                DataTable typed = ObjToDataTable<ShopEmployeeEntity>.ToDataTable(list);
+                DataTable dt = typed.Clone();
+                dt.Columns["state"].DataType = typeof(string);
+                foreach (DataRow row in typed.Rows) dt.ImportRow(row);
                 for (int index = 0; index < dt.Rows.Count; index++)
                 {
                     // Turns the state code into display text: "0" shows as disabled, any other

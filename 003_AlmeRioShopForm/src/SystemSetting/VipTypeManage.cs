@@ -24,7 +24,11 @@ namespace AlmeRio.ShopForm.SystemSetting
             if (list.Count > 0)
             {
 
-                DataTable dt = ObjToDataTable<VipTypeEntity>.ToDataTable(list);
+                // These columns become text, so they are retyped before the rows are copied in.
+                DataTable typed = ObjToDataTable<VipTypeEntity>.ToDataTable(list);
+                DataTable dt = typed.Clone();
+                foreach (string name in new[] { "state", "SerDisCount", "ProDiscount" }) dt.Columns[name].DataType = typeof(string);
+                foreach (DataRow row in typed.Rows) dt.ImportRow(row);
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     dt.Rows[i]["state"] = dt.Rows[i]["state"].ToString().Equals("0") ? "禁用" : "启用";
