@@ -179,7 +179,7 @@ namespace AlmeRio.ShopForm.Report
                 // Convert.ToInt32. Non-numeric text would throw FormatException.
                 int intIsPay = Convert.ToInt32(string.IsNullOrEmpty(salesDt.Rows[i]["CusConIsPay"].ToString()) ? 0 : salesDt.Rows[i]["CusConIsPay"]);
                 int intState = Convert.ToInt32(string.IsNullOrEmpty(salesDt.Rows[i]["State"].ToString()) ? 0 : salesDt.Rows[i]["State"]);
-                int intCusCarId = Convert.ToInt32(salesDt.Rows[i]["CusCarId"]);
+                int intCusCarId = Convert.ToInt32(string.IsNullOrEmpty(salesDt.Rows[i]["CusCarId"].ToString()) ? 0 : salesDt.Rows[i]["CusCarId"]);
                 int intCreatwId = Convert.ToInt32(string.IsNullOrEmpty(salesDt.Rows[i]["CreatwUserId"].ToString()) ? 0 : salesDt.Rows[i]["CreatwUserId"]);
                 int intResId = Convert.ToInt32(string.IsNullOrEmpty(salesDt.Rows[i]["ResponsibleId"].ToString()) ? 0 : salesDt.Rows[i]["ResponsibleId"]);
                 int intFillId = Convert.ToInt32(string.IsNullOrEmpty(salesDt.Rows[i]["FillId"].ToString()) ? 0 : salesDt.Rows[i]["FillId"]);
