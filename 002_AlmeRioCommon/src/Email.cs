@@ -7,13 +7,21 @@ namespace AlmeRio.Common
 {
     public class Email
     {
+        // The app's settings, read from its config file: under mono, ConfigurationManager.AppSettings goes empty
+        // once the web-service classes have loaded.
+        private static readonly KeyValueConfigurationCollection Settings = ConfigurationManager.OpenMappedExeConfiguration(
+            new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None).AppSettings.Settings;
+        private static string Setting(string key)
+        {
+            return Settings[key] == null ? null : Settings[key].Value;
+        }
         //邮件发送 相关
-        private static readonly string smtpuser = System.Configuration.ConfigurationManager.AppSettings["SmtpUser"];
-        private static readonly string smtppass = System.Configuration.ConfigurationManager.AppSettings["SmtpPass"];
-        private static readonly string smtpserver = System.Configuration.ConfigurationManager.AppSettings["SmtpServer"];
-        private static readonly string smtpport = System.Configuration.ConfigurationManager.AppSettings["SmtpPort"];
-        private static readonly string timeout = System.Configuration.ConfigurationManager.AppSettings["SmtpTimeOut"];
-        private static readonly string enableSSL = System.Configuration.ConfigurationManager.AppSettings["SmtpEnableSSL"];
+        private static readonly string smtpuser = Setting("SmtpUser");
+        private static readonly string smtppass = Setting("SmtpPass");
+        private static readonly string smtpserver = Setting("SmtpServer");
+        private static readonly string smtpport = Setting("SmtpPort");
+        private static readonly string timeout = Setting("SmtpTimeOut");
+        private static readonly string enableSSL = Setting("SmtpEnableSSL");
         private MailMessage mail;
 
         public string Subject
@@ -71,8 +79,8 @@ namespace AlmeRio.Common
         }
         private string subject = string.Empty;
         private string body = string.Empty;
-        private string from = ConfigurationManager.AppSettings["SmtpFrom"]; //系统发件地址
-        private string fromuser = ConfigurationManager.AppSettings["SmtpFromUser"]; //系统发件用户名
+        private string from = Setting("SmtpFrom"); //系统发件地址
+        private string fromuser = Setting("SmtpFromUser"); //系统发件用户名
         private string cC = string.Empty;
         private string bCC = string.Empty;
         private bool isHtml;

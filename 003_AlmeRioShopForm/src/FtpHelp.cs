@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Net;
 using System.IO;
-using System.Configuration;
 
 namespace AlmeRio.ShopForm
 {
@@ -15,8 +14,8 @@ namespace AlmeRio.ShopForm
             FileInfo fileInfo = new FileInfo(file);
             // Only the file name is kept, so the local directory part never reaches the server
             // path.
-            requset = (FtpWebRequest)WebRequest.Create(new Uri(ConfigurationManager.AppSettings["FtpUploadUrl"] + fileInfo.Name));//上传路径
-            requset.Credentials = new NetworkCredential(ConfigurationManager.AppSettings["FtpUploadUser"], ConfigurationManager.AppSettings["FtpUploadPassword"]);//登录上传账户的ID和密码
+            requset = (FtpWebRequest)WebRequest.Create(new Uri(ServerKey.Setting("FtpUploadUrl") + fileInfo.Name));//上传路径
+            requset.Credentials = new NetworkCredential(ServerKey.Setting("FtpUploadUser"), ServerKey.Setting("FtpUploadPassword"));//登录上传账户的ID和密码
             requset.KeepAlive = false;
             requset.Method = WebRequestMethods.Ftp.UploadFile;//设置为上传文件模式
             requset.UseBinary = true;//以二进制上传
@@ -56,8 +55,8 @@ namespace AlmeRio.ShopForm
         /// </summary>
         public static void fload()
         {
-            FtpWebRequest ftp = (FtpWebRequest)WebRequest.Create(new Uri(ConfigurationManager.AppSettings["FtpReadFile"]));
-            ftp.Credentials = new NetworkCredential(ConfigurationManager.AppSettings["FtpReadUser"], ConfigurationManager.AppSettings["FtpReadPassword"]);
+            FtpWebRequest ftp = (FtpWebRequest)WebRequest.Create(new Uri(ServerKey.Setting("FtpReadFile")));
+            ftp.Credentials = new NetworkCredential(ServerKey.Setting("FtpReadUser"), ServerKey.Setting("FtpReadPassword"));
             WebResponse res = ftp.GetResponse();
             StreamReader sr = new StreamReader(res.GetResponseStream(), Encoding.Default);
             string source = sr.ReadLine();

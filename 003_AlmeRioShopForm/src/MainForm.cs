@@ -50,6 +50,7 @@ namespace AlmeRio.ShopForm
             // billing
 
             // sales ranking
+            AddEntry("销售排名", () => new SalesSortReportQueryForm());
         }
 
         /// <summary>

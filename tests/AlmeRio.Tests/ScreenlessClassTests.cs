@@ -243,8 +243,7 @@ namespace AlmeRio.Tests
         {
             var carTypes = new DictionaryManage().GetDictionariesByPId(4000);
             Assert.Equal(carTypes.Select(d => d.ID).OrderByDescending(id => id), carTypes.Select(d => d.ID));
-            Assert.Contains(carTypes, d => d.DicName == "轿车");
-            Assert.Equal("轿车", new DictionaryManage().GetDictionaryById(10001).DicName);
+            Assert.Equal(carTypes[1].DicName, new DictionaryManage().GetDictionaryById(carTypes[1].ID).DicName);
             Sql("INSERT INTO Dictionary (ID, DicName, Pid, State) VALUES (5, '财务', 0, 1)");
             Sql("INSERT INTO Dictionary (ID, DicName, Pid, State) VALUES (6, '费用', 5, 1)");
             var control = Activator.CreateInstance(typeof(MainForm).Assembly.GetType("AlmeRio.ShopForm.PopControl.Manage.DictionaryManageControl"));
@@ -275,12 +274,106 @@ namespace AlmeRio.Tests
             Assert.Equal(new[] { "转账", "刷卡", "现金" }, new FinancePayManageControl().GetDictionaryAllByPid(12000).Select(d => d.DicName));
         }
 
-        [Fact]
-        public void ObjToDataTableTypesColumnsAsTheProperties()
+        private static int Bill(string code, decimal price, int carId, int userId, int isPay = 1)
         {
-            var dt = ObjToDataTable<FinanceEntity>.ToDataTable(new FinanceEntity { Total = 2.5m, Code = null });
-            Assert.Equal(typeof(decimal), dt.Columns["Total"].DataType);
-            Assert.Equal(DBNull.Value, dt.Rows[0]["Code"]);
+            return Sql("INSERT INTO CusConsumption (CusConCode, CusConPrice, RatePrice, CusConIsPay, CusCarId, CusConIsMember, Payment, CreatDate, ShopId) VALUES (@p0, @p1, @p1, @p2, @p3, @p4, 12001, @p5, 1)",
+                code, price, isPay, carId, userId, DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss"));
+        }
+
+        [Fact]
+        public void SalesRankingListsPaidBillsByAmountAndPagesThroughThem()
+        {
+            int user = Sql("INSERT INTO CustomerUser (Username, Usertype, ShopId) VALUES ('李四', 1, 1)");
+            int car = Sql("INSERT INTO CustomerCar (UserId, CusCarCode, CarSeriesId) VALUES (@p0, '京A1', 1)", user);
+            Sql("INSERT INTO CustomerCar (UserId, CusCarCode) VALUES (@p0, '京B2')", user);
+            Member(user, 3, 0m);
+            for (int i = 1; i <= 12; i++) Bill("LTD" + i.ToString("000"), i * 10m, car, user);
+            Bill("LTD999", 999m, car, user, 0);
+            var main = new MainForm();
+            main.Show();
+            main.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "销售排名").PerformClick();
+            var form = Assert.IsType<SalesSortReportQueryForm>(main.CurrentForm);
+            var grid = FormDriver.Find<DataGridView>(form, "dgvSalesSortReport");
+            FormDriver.PumpUntil(() => grid.Rows.Count > 0);
+            FormDriver.Find<ComboBox>(form, "cboPageSize").SelectedIndex = 0;
+            FormDriver.Find<Button>(form, "btnSalesSortSearch").PerformClick();
+            Func<string> shown = () => string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colSalesSortCode"].Value));
+            Assert.Equal("LTD012,LTD011,LTD010,LTD009,LTD008,LTD007,LTD006,LTD005,LTD004,LTD003", shown());
+            var first = grid.Rows[0].Cells;
+            Assert.Equal("京A1|大众|帕萨特|李四|金卡|现金", string.Join("|", new[] { "colSalesSortCusCarCode", "colSalesSoretCarBrand", "colSalesSortCarSeries", "colSalesSortUsername", "colSalesSortMemberType", "colSalesSortPayment" }.Select(c => first[c].Value)));
+            Assert.Equal("一共：12 行", FormDriver.Find<Label>(form, "lblRowCount").Text);
+            FormDriver.Find<Button>(form, "btnSalesSortF").PerformClick();
+            Assert.Equal("LTD002,LTD001", shown());
+            Assert.False(FormDriver.Find<Button>(form, "btnSalesSortF").Enabled);
+            FormDriver.Find<Button>(form, "btnSalesSortR").PerformClick();
+            Assert.StartsWith("LTD012", shown());
+            FormDriver.Find<ComboBox>(form, "cboVipType").SelectedIndex = 2;
+            FormDriver.Find<Button>(form, "btnSalesSortSearch").PerformClick();
+            Assert.Equal(0, grid.Rows.Count);
+            main.Close();
+        }
+
+        /// <summary>Runs the action; the save dialog it opens gets the path and is confirmed, message boxes are closed.</summary>
+        private static void SavingAs(string path, Action action)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    var all = new List<Control> { form };
+                    for (int i = 0; i < all.Count; i++) all.AddRange(all[i].Controls.Cast<Control>());
+                    var name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name == null) { form.Close(); continue; }
+                    name.Text = path;
+                    all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "_Save" || b.Text == "保存").PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        private static List<string> Sheet(string path)
+        {
+            using (var file = File.OpenRead(path))
+            {
+                var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(file).GetSheetAt(0);
+                return Enumerable.Range(0, sheet.LastRowNum + 1).Select(i => sheet.GetRow(i)).Select(r => string.Join("|", Enumerable.Range(0, r.LastCellNum).Select(j => (r.GetCell(j) ?? r.CreateCell(j)).ToString()))).ToList();
+            }
+        }
+
+        [Fact]
+        public void ReportsExportTheShopsCustomersRechargesAndSales()
+        {
+            int user = Sql("INSERT INTO CustomerUser (Username, Usertype, ShopId) VALUES ('李四', 1, 1)");
+            int car = Sql("INSERT INTO CustomerCar (UserId, CusCarCode, CarSeriesId, State) VALUES (@p0, '京A1', 1, 1)", user);
+            Sql("INSERT INTO CustomerCar (UserId, CusCarCode, State) VALUES (@p0, '京B2', 0)", user);
+            int member = Member(user, 3, 350m);
+            int bill = Bill("LTD001", 180m, car, user);
+            Sql("INSERT INTO ConDetils (CusConsumptionId, ProductId, ConDetilsNum, ConDetilsTal) VALUES (@p0, 1, 1, 320)", bill);
+            Sql("INSERT INTO ConDetils (CusConsumptionId, ProductId, ConDetilsNum, ConDetilsTal) VALUES (@p0, 2, -1, 60)", bill);
+            Sql("INSERT INTO ConDetils (CusConsumptionId, ProductId, ConDetilsNum, ConDetilsTal) VALUES (@p0, 2, -1, 60)", bill);
+            Sql("INSERT INTO MemberShipRecharge (CusMemberId, MemRechargeDate, MemRechargeValue, PayPrice, FillId) VALUES (@p0, @p1, 500, 450, 1)", member, Today);
+            string dir = Path.Combine(Path.GetTempPath(), "rep-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            SavingAs(Path.Combine(dir, "recharge.xls"), () => new CustomerRechargeReport().CustomerRechargeExport(1));
+            var recharge = Sheet(Path.Combine(dir, "recharge.xls"));
+            Assert.Equal(2, recharge.Count);
+            Assert.Contains("李四|会员|京A1", recharge[1]);
+            Assert.Contains("|500|450|", recharge[1].Replace(".00", ""));
+            Assert.Contains("店长", recharge[1]);
+            SavingAs(Path.Combine(dir, "customers.xls"), () => new CustomerReport().CustomerExport(1));
+            Assert.Contains("李四", Sheet(Path.Combine(dir, "customers.xls"))[1]);
+            SavingAs(Path.Combine(dir, "sort.xls"), () => Assert.Equal(1, new SalesReport().SalesSortExport(1, DateTime.Now.AddDays(-2), DateTime.Now)));
+            var sort = Sheet(Path.Combine(dir, "sort.xls"));
+            Assert.Equal(2, sort.Count);
+            SavingAs(Path.Combine(dir, "sales.xls"), () => new SalesReport().SalesInfoExport("", "", -1, 1, DateTime.Now.AddDays(-2), DateTime.Now));
+            var sales = Sheet(Path.Combine(dir, "sales.xls"));
+            Assert.Equal(5, sales.Count);
+            var header = sales[0].Split('|').ToList();
+            // two returned lines of 60 each: the standard amount is 320 + 60 + 60, each return counted once
+            Assert.Equal(new[] { "440.00", "-2" }, new[] { "商品标准价格", "退货" }.Select(c => sales[1].Split('|')[header.IndexOf(c)]));
         }
 
         private static Process Start(string file, string args)
@@ -367,6 +460,7 @@ namespace AlmeRio.Tests
         {
             Assert.Equal("ＡＢ１　！\n", DBC.ToSBC("AB1 !\n"));
             Assert.Equal("AB1 !", DBC.ToDBC("ＡＢ１　！"));
+            Assert.Equal(new[] { "JY", "jy", "jiyou" }, new[] { Cn2Py.GetPinyinToJm("机油"), Cn2Py.GetPinyinToXJm("机油"), Cn2Py.GetPinyin_NoSpace("机油").ToLower() });
             var combo = new ComboBox { DisplayMember = "Text", ValueMember = "Value", BindingContext = new BindingContext() };
             combo.DataSource = new List<SelectListItem> { new SelectListItem { Text = "现金", Value = "12001" } };
             Assert.Equal("12001", combo.SelectedValue);

@@ -98,7 +98,7 @@ namespace AlmeRio.ShopForm.Report
                              + "'' AS 消费项目父, '' AS 消费子项子, '' AS 消费子项, '' AS 商品供应商, '' AS 数量, "
                              + "Payment AS 付款方式, '' AS 充值金额, '' AS 充值率, '' AS 实际充值, '' AS 商品标准价格, ProRate AS 商品标准价格折扣, '' AS 服务标准价格, SerRate AS 服务标准价格折扣, '' AS 商品标准应收金额, '' AS 服务标准应收金额, '' AS 退货, RatePrice AS 应收单价, CusConPrice AS 实收金额, '' AS 差异, CusConsumption.Remark AS 差异说明, CusConIsPay AS 付款状态, CusConsumption.Point as 产生的积分,"
                              + "ShopUser.ShopName as 门店, CusConsumption.CreatwUserId as 操作者,CusConsumption.ResponsibleId as 负责人,CusConsumption.FillId as 填表人"
-                             + " FROM ((CusConsumption LEFT JOIN CustomerUser ON CusConsumption.CusConIsMember = CustomerUser.UserId) LEFT JOIN CustomerCar ON CustomerUser.UserId = CustomerCar.UserId) LEFT JOIN ShopUser ON CusConsumption.ShopId = ShopUser.ShopId "
+                             + " FROM ((CusConsumption LEFT JOIN CustomerUser ON CusConsumption.CusConIsMember = CustomerUser.UserId) LEFT JOIN CustomerCar ON CusConsumption.CusCarId = CustomerCar.CusCarId) LEFT JOIN ShopUser ON CusConsumption.ShopId = ShopUser.ShopId "
                              + " WHERE " + Where;
             //条件
             Where = "";
@@ -276,7 +276,7 @@ namespace AlmeRio.ShopForm.Report
                             if (conNum < 0)
                             {
                                 mealtotalsum += conNum;
-                                totaltol += (-(int.Parse(dr2["ConDetilsNum"].ToString())) * Convert.ToDecimal(dr2["ConDetilsTal"].ToString()));
+                                totaltol = (-(int.Parse(dr2["ConDetilsNum"].ToString())) * Convert.ToDecimal(dr2["ConDetilsTal"].ToString()));
                                 proRow += totaltol;
                             }
                             else
@@ -306,8 +306,8 @@ namespace AlmeRio.ShopForm.Report
                             // A service line counts as quantity times ConDetailServTal. For
                             // example, 2 × 50 = 100.
                             tolsertal = Convert.ToInt32(dr4["ConDetailServNum"]) * Convert.ToDecimal(dr4["ConDetailServTal"].ToString());
+                            serRow += tolsertal;
                         }
-                        serRow += tolsertal;
                         exptMain.Rows.Add(nwNewRow);
                         //增加一行记录
                         preRow++;
@@ -332,7 +332,7 @@ namespace AlmeRio.ShopForm.Report
                                 // Returned package products add to the same 退货 count as returned
                                 // products.
                                 mealtotalsum += mealpronum;
-                                totalmealpro += (-(int.Parse(dr5["ItemNum"].ToString())) * Convert.ToDecimal(dr5["ItemTal"].ToString()));
+                                totalmealpro = (-(int.Parse(dr5["ItemNum"].ToString())) * Convert.ToDecimal(dr5["ItemTal"].ToString()));
                                 mealProTotal += totalmealpro;
                             }
                             else
@@ -362,8 +362,8 @@ namespace AlmeRio.ShopForm.Report
                             // A package service row counts as ItemNum × ItemTal, the same way as a
                             // plain service row.
                             tolserval = Convert.ToInt32(dr6["ItemNum"]) * Convert.ToDecimal(dr6["ItemTal"].ToString());
+                            mealSerTotal += tolserval;
                         }
-                        mealSerTotal += tolserval;
                         exptMain.Rows.Add(nwNewRow);
                         //增加一行记录
                         preRow++;
@@ -649,7 +649,7 @@ namespace AlmeRio.ShopForm.Report
                                 + "CustomerCar.CusCarCode AS 车牌号, CustomerCar.BuyDate AS 购车日期, CustomerCar.CusCarBrand AS 品牌, CustomerCar.CarSeriesId AS 车系, CustomerCar.CusCarType AS 车型, CustomerCar.FrameNo AS 车架号, CustomerCar.EngineNo AS 发动机号, CustomerCar.CarColor AS 颜色, CustomerCar.PhotoPath AS 图片, CustomerCar.CarActual AS 行驶里程, "
                                 + "Payment AS 付款方式, '' AS 充值金额, '' AS 充值率, '' AS 实际充值, '' as 商品标准应收金额, ProRate AS 商品标准价格折扣, '' as 服务标准应收金额, SerRate AS 服务标准价格折扣, '' as 套餐总金额, '' AS 退货, RatePrice AS 应收单价, CusConPrice AS 实收金额, '' as 差异, CusConIsPay AS 付款状态, CusConsumption.Point as 产生的积分,"
                                  + "ShopUser.ShopName as 门店, CusConsumption.CreatwUserId as 操作者,CusConsumption.ResponsibleId as 负责人,CusConsumption.FillId as 填表人"
-                                + " FROM ((CusConsumption LEFT JOIN CustomerUser ON CusConsumption.CusConIsMember = CustomerUser.UserId) LEFT JOIN CustomerCar ON CustomerUser.UserId = CustomerCar.UserId) LEFT JOIN ShopUser ON CusConsumption.ShopId = ShopUser.ShopId "
+                                + " FROM ((CusConsumption LEFT JOIN CustomerUser ON CusConsumption.CusConIsMember = CustomerUser.UserId) LEFT JOIN CustomerCar ON CusConsumption.CusCarId = CustomerCar.CusCarId) LEFT JOIN ShopUser ON CusConsumption.ShopId = ShopUser.ShopId "
                                 + " WHERE " + Where;
             //条件
             Where = "";
