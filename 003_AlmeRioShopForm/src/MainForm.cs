@@ -48,8 +48,12 @@ namespace AlmeRio.ShopForm
             AddEntry("库存导入", () => new MessageForm());
 
             // billing
+            AddEntry("消费开单", () => new ConsumptionForm());
+            AddEntry("会员预约", () => new ScheduleConsumptionForm());
+            AddEntry("消费记录", () => new ConsumptionLogForm());
 
             // sales ranking
+            AddEntry("销售排名", () => new SalesSortReportQueryForm());
         }
 
         /// <summary>
