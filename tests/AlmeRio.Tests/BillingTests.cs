@@ -277,7 +277,7 @@ namespace AlmeRio.Tests
             CusConsumptionBLLBase.Create_CusConsumptionInsert(new CusConsumptionEntity { CusConCode = "LTD9", CusConIsMember = customer, CusConTal = 80, CusConPrice = 80, CreatDate = DateTime.Now });
             var form = Open<ConsumptionLogForm>("消费记录");
             string file = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".xls");
-            SavingAs(file, () => Click(form, "btnSalesReport"));
+            SavingAs(file, () => FormDriver.Find<Button>(form, "btnSalesReport").PerformClick());
             var head = File.ReadAllBytes(file).Take(4).ToArray();
             Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, head);   // an OLE2 (.xls) workbook
             File.Delete(file);
