@@ -22,30 +22,10 @@ namespace AlmeRio.BusinessLogicLayer
             return _dal.GetAll();
         }
 
-        public static IList<ConDetilsEntity> Get_ConDetilsPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
-        {
-            return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
-        }
-
-        public static ConDetilsEntity Get_ConDetilsEntity(int id)
-        {
-            return _dal.GetEntity(id);
-        }
-
         /// <summary>Inserts the row; returns the new ConDetilsId, also written back to the entity.</summary>
         public static int Create_ConDetilsInsert(ConDetilsEntity entity)
         {
             return _dal.Insert(entity);
-        }
-
-        public static int Create_ConDetilsUpdate(ConDetilsEntity entity)
-        {
-            return _dal.Update(entity);
-        }
-
-        public static int Create_ConDetilsDelete(int id)
-        {
-            return _dal.Delete(id);
         }
     }
 }

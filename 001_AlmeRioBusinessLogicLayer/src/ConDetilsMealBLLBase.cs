@@ -17,35 +17,10 @@ namespace AlmeRio.BusinessLogicLayer
             return _dal.GetMany(where, order, top);
         }
 
-        public static IList<ConDetilsMealEntity> Get_ConDetilsMealAll()
-        {
-            return _dal.GetAll();
-        }
-
-        public static IList<ConDetilsMealEntity> Get_ConDetilsMealPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
-        {
-            return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
-        }
-
-        public static ConDetilsMealEntity Get_ConDetilsMealEntity(int id)
-        {
-            return _dal.GetEntity(id);
-        }
-
         /// <summary>Inserts the row; returns the new ConDetilsId, also written back to the entity.</summary>
         public static int Create_ConDetilsMealInsert(ConDetilsMealEntity entity)
         {
             return _dal.Insert(entity);
-        }
-
-        public static int Create_ConDetilsMealUpdate(ConDetilsMealEntity entity)
-        {
-            return _dal.Update(entity);
-        }
-
-        public static int Create_ConDetilsMealDelete(int id)
-        {
-            return _dal.Delete(id);
         }
     }
 }

@@ -12,19 +12,9 @@ namespace AlmeRio.BusinessLogicLayer
     {
         protected static readonly SqliteDal<CusConsumptionEntity> _dal = DataAccess.Create<CusConsumptionEntity>("CusConsumption", "CusConsumptionId");
 
-        public static IList<CusConsumptionEntity> Get_CusConsumptionMany(string where, string order, int top)
-        {
-            return _dal.GetMany(where, order, top);
-        }
-
         public static IList<CusConsumptionEntity> Get_CusConsumptionAll()
         {
             return _dal.GetAll();
-        }
-
-        public static IList<CusConsumptionEntity> Get_CusConsumptionPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
-        {
-            return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
         }
 
         public static CusConsumptionEntity Get_CusConsumptionEntity(int id)
@@ -41,11 +31,6 @@ namespace AlmeRio.BusinessLogicLayer
         public static int Create_CusConsumptionUpdate(CusConsumptionEntity entity)
         {
             return _dal.Update(entity);
-        }
-
-        public static int Create_CusConsumptionDelete(int id)
-        {
-            return _dal.Delete(id);
         }
     }
 }

@@ -22,11 +22,6 @@ namespace AlmeRio.BusinessLogicLayer
             return _dal.GetAll();
         }
 
-        public static IList<CustomerUserEntity> Get_CustomerUserPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
-        {
-            return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
-        }
-
         public static CustomerUserEntity Get_CustomerUserEntity(int id)
         {
             return _dal.GetEntity(id);
@@ -41,11 +36,6 @@ namespace AlmeRio.BusinessLogicLayer
         public static int Create_CustomerUserUpdate(CustomerUserEntity entity)
         {
             return _dal.Update(entity);
-        }
-
-        public static int Create_CustomerUserDelete(int id)
-        {
-            return _dal.Delete(id);
         }
     }
 }

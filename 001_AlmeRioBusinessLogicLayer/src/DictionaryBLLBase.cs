@@ -17,11 +17,6 @@ namespace AlmeRio.BusinessLogicLayer
             return _dal.GetMany(where, order, top);
         }
 
-        public static IList<DictionaryEntity> Get_DictionaryAll()
-        {
-            return _dal.GetAll();
-        }
-
         public static IList<DictionaryEntity> Get_DictionaryPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
         {
             return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
@@ -41,11 +36,6 @@ namespace AlmeRio.BusinessLogicLayer
         public static int Create_DictionaryUpdate(DictionaryEntity entity)
         {
             return _dal.Update(entity);
-        }
-
-        public static int Create_DictionaryDelete(int id)
-        {
-            return _dal.Delete(id);
         }
     }
 }

@@ -12,11 +12,6 @@ namespace AlmeRio.BusinessLogicLayer
     {
         protected static readonly SqliteDal<FinanceEntity> _dal = DataAccess.Create<FinanceEntity>("Finance", "ID");
 
-        public static IList<FinanceEntity> Get_FinanceMany(string where, string order, int top)
-        {
-            return _dal.GetMany(where, order, top);
-        }
-
         public static IList<FinanceEntity> Get_FinanceAll()
         {
             return _dal.GetAll();
@@ -30,22 +25,6 @@ namespace AlmeRio.BusinessLogicLayer
         public static FinanceEntity Get_FinanceEntity(int id)
         {
             return _dal.GetEntity(id);
-        }
-
-        /// <summary>Inserts the row; returns the new ID, also written back to the entity.</summary>
-        public static int Create_FinanceInsert(FinanceEntity entity)
-        {
-            return _dal.Insert(entity);
-        }
-
-        public static int Create_FinanceUpdate(FinanceEntity entity)
-        {
-            return _dal.Update(entity);
-        }
-
-        public static int Create_FinanceDelete(int id)
-        {
-            return _dal.Delete(id);
         }
     }
 }

@@ -17,35 +17,10 @@ namespace AlmeRio.BusinessLogicLayer
             return _dal.GetMany(where, order, top);
         }
 
-        public static IList<MealItemInfoEntity> Get_MealItemInfoAll()
-        {
-            return _dal.GetAll();
-        }
-
-        public static IList<MealItemInfoEntity> Get_MealItemInfoPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
-        {
-            return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
-        }
-
-        public static MealItemInfoEntity Get_MealItemInfoEntity(int id)
-        {
-            return _dal.GetEntity(id);
-        }
-
         /// <summary>Inserts the row; returns the new MealItemId, also written back to the entity.</summary>
         public static int Create_MealItemInfoInsert(MealItemInfoEntity entity)
         {
             return _dal.Insert(entity);
-        }
-
-        public static int Create_MealItemInfoUpdate(MealItemInfoEntity entity)
-        {
-            return _dal.Update(entity);
-        }
-
-        public static int Create_MealItemInfoDelete(int id)
-        {
-            return _dal.Delete(id);
         }
     }
 }

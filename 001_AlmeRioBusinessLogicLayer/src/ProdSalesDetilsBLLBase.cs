@@ -16,36 +16,5 @@ namespace AlmeRio.BusinessLogicLayer
         {
             return _dal.GetMany(where, order, top);
         }
-
-        public static IList<ProdSalesDetilsEntity> Get_ProdSalesDetilsAll()
-        {
-            return _dal.GetAll();
-        }
-
-        public static IList<ProdSalesDetilsEntity> Get_ProdSalesDetilsPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
-        {
-            return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
-        }
-
-        public static ProdSalesDetilsEntity Get_ProdSalesDetilsEntity(int id)
-        {
-            return _dal.GetEntity(id);
-        }
-
-        /// <summary>Inserts the row; returns the new SalesDetilsId, also written back to the entity.</summary>
-        public static int Create_ProdSalesDetilsInsert(ProdSalesDetilsEntity entity)
-        {
-            return _dal.Insert(entity);
-        }
-
-        public static int Create_ProdSalesDetilsUpdate(ProdSalesDetilsEntity entity)
-        {
-            return _dal.Update(entity);
-        }
-
-        public static int Create_ProdSalesDetilsDelete(int id)
-        {
-            return _dal.Delete(id);
-        }
     }
 }

@@ -11,41 +11,5 @@ namespace AlmeRio.BusinessLogicLayer
     public class ProductInfoBLLBase
     {
         protected static readonly SqliteDal<ProductInfoEntity> _dal = DataAccess.Create<ProductInfoEntity>("ProductInfo", "ProductInfoId");
-
-        public static IList<ProductInfoEntity> Get_ProductInfoMany(string where, string order, int top)
-        {
-            return _dal.GetMany(where, order, top);
-        }
-
-        public static IList<ProductInfoEntity> Get_ProductInfoAll()
-        {
-            return _dal.GetAll();
-        }
-
-        public static IList<ProductInfoEntity> Get_ProductInfoPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
-        {
-            return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
-        }
-
-        public static ProductInfoEntity Get_ProductInfoEntity(int id)
-        {
-            return _dal.GetEntity(id);
-        }
-
-        /// <summary>Inserts the row; returns the new ProductInfoId, also written back to the entity.</summary>
-        public static int Create_ProductInfoInsert(ProductInfoEntity entity)
-        {
-            return _dal.Insert(entity);
-        }
-
-        public static int Create_ProductInfoUpdate(ProductInfoEntity entity)
-        {
-            return _dal.Update(entity);
-        }
-
-        public static int Create_ProductInfoDelete(int id)
-        {
-            return _dal.Delete(id);
-        }
     }
 }

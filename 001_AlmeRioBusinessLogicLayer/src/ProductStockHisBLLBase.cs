@@ -22,11 +22,6 @@ namespace AlmeRio.BusinessLogicLayer
             return _dal.GetAll();
         }
 
-        public static IList<ProductStockHisEntity> Get_ProductStockHisPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
-        {
-            return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
-        }
-
         public static ProductStockHisEntity Get_ProductStockHisEntity(int id)
         {
             return _dal.GetEntity(id);
@@ -36,16 +31,6 @@ namespace AlmeRio.BusinessLogicLayer
         public static int Create_ProductStockHisInsert(ProductStockHisEntity entity)
         {
             return _dal.Insert(entity);
-        }
-
-        public static int Create_ProductStockHisUpdate(ProductStockHisEntity entity)
-        {
-            return _dal.Update(entity);
-        }
-
-        public static int Create_ProductStockHisDelete(int id)
-        {
-            return _dal.Delete(id);
         }
     }
 }

@@ -17,16 +17,6 @@ namespace AlmeRio.BusinessLogicLayer
             return _dal.GetMany(where, order, top);
         }
 
-        public static IList<ShopProductEntity> Get_ShopProductAll()
-        {
-            return _dal.GetAll();
-        }
-
-        public static IList<ShopProductEntity> Get_ShopProductPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
-        {
-            return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
-        }
-
         public static ShopProductEntity Get_ShopProductEntity(int id)
         {
             return _dal.GetEntity(id);
@@ -41,11 +31,6 @@ namespace AlmeRio.BusinessLogicLayer
         public static int Create_ShopProductUpdate(ShopProductEntity entity)
         {
             return _dal.Update(entity);
-        }
-
-        public static int Create_ShopProductDelete(int id)
-        {
-            return _dal.Delete(id);
         }
     }
 }

@@ -22,11 +22,6 @@ namespace AlmeRio.BusinessLogicLayer
             return _dal.GetAll();
         }
 
-        public static IList<SupplierEntity> Get_SupplierPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
-        {
-            return _dal.GetPage(where, order, pageId, pageSize, out pageCount, out rowCount);
-        }
-
         public static SupplierEntity Get_SupplierEntity(int id)
         {
             return _dal.GetEntity(id);
@@ -36,16 +31,6 @@ namespace AlmeRio.BusinessLogicLayer
         public static int Create_SupplierInsert(SupplierEntity entity)
         {
             return _dal.Insert(entity);
-        }
-
-        public static int Create_SupplierUpdate(SupplierEntity entity)
-        {
-            return _dal.Update(entity);
-        }
-
-        public static int Create_SupplierDelete(int id)
-        {
-            return _dal.Delete(id);
         }
     }
 }

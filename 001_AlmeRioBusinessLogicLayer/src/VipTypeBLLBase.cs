@@ -42,10 +42,5 @@ namespace AlmeRio.BusinessLogicLayer
         {
             return _dal.Update(entity);
         }
-
-        public static int Create_VipTypeDelete(int id)
-        {
-            return _dal.Delete(id);
-        }
     }
 }
