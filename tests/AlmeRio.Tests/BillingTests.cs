@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using AlmeRio.BusinessLogicLayer;
@@ -15,28 +14,10 @@ using Xunit;
 namespace AlmeRio.Tests
 {
     /// <summary>Billing (issue 7): sign-up, the billing panel, bookings and order history, driven through the forms.</summary>
-    public class BillingTests : DbTest
+    public class BillingTests : FormTest
     {
-        private MainForm _main;
-
-        public override void Dispose()
-        {
-            if (_main != null) _main.Close();
-            base.Dispose();
-        }
-
-        private T Open<T>(string entry) where T : Form
-        {
-            ShopParameter.Load();
-            _main = new MainForm();
-            _main.Show();
-            _main.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick();
-            Wait();
-            return Assert.IsType<T>(_main.CurrentForm);
-        }
-
         /// <summary>lets the forms' load timers run</summary>
-        private static void Wait()
+        protected override void WaitForLoad(Form opened)
         {
             for (int i = 0; i < 15; i++) { Application.DoEvents(); Thread.Sleep(20); }
         }
@@ -57,35 +38,6 @@ namespace AlmeRio.Tests
             grid.Rows[row].Cells[column].Value = true;
         }
 
-        private static void ClickCell(DataGridView grid, string column, int row)
-        {
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
-        private static System.Collections.Generic.List<string> Click(Control root, string button)
-        {
-            return FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(root, button).PerformClick());
-        }
-
-        /// <summary>runs the action, answering its save dialog with the file</summary>
-        private static void SavingAs(string file, Action action)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "Save As");
-                if (dialog == null) return;
-                timer.Stop();
-                dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = file;
-                dialog.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-        }
-
         /// <summary>signs up 京A12345 as a member through the form; returns the form with the panel open</summary>
         private ConsumptionForm SignUp(string mobile, string balance, int vipIndex = 0)
         {
@@ -95,7 +47,7 @@ namespace AlmeRio.Tests
             FormDriver.Find<TextBox>(form, "txtOCCMobile").Text = mobile;
             FormDriver.Find<ComboBox>(form, "cboOCCMemberType").SelectedIndex = vipIndex;
             FormDriver.Find<TextBox>(form, "txtOCCMemberBal").Text = balance;
-            Click(form, "btnOCSConsumption");
+            FormDriver.ClickAnsweringDialogs(form, "btnOCSConsumption");
             return form;
         }
 
@@ -125,7 +77,7 @@ namespace AlmeRio.Tests
                 var panel = Panel(form);
                 Assert.Equal("会员余额：500.00", FormDriver.Find<Label>(panel, "lblOCMemberBal").Text);
                 Assert.Equal("95", FormDriver.Find<TextBox>(panel, "txtOCProDiscount").Text);
-                Click(panel, "btnOCClose");
+                FormDriver.ClickAnsweringDialogs(panel, "btnOCClose");
                 Assert.False(panel.Visible);
                 Assert.Equal("V000002", FormDriver.Find<TextBox>(form, "txtOCCMemberCode").Text);
             }
@@ -138,7 +90,7 @@ namespace AlmeRio.Tests
             var form = Open<ConsumptionForm>("消费开单");
             Type(form, "lstOCCCarCode", "京B00001");
             FormDriver.Find<TextBox>(form, "txtOCCMemberCode").Text = "V777";
-            var said = Click(form, "btnOCSConsumption");
+            var said = FormDriver.ClickAnsweringDialogs(form, "btnOCSConsumption");
             Assert.Contains(said, t => t.Contains("会员卡号已经存在"));
             Assert.Empty(CustomerUserBLLBase.Get_CustomerUserAll());
         }
@@ -147,11 +99,11 @@ namespace AlmeRio.Tests
         public void KnownPlateTypedInFullOpensThePanelWithThatCustomersDiscounts()
         {
             SignUp("", "300", 1);
-            _main.Close();
+            MainWindow.Close();
             var form = Open<ConsumptionForm>("消费开单");
             Type(form, "lstOCCCarCode", "京A12345");
             Assert.Equal("张三", FormDriver.Find<TextBox>(form, "txtOCCName").Text);
-            Click(form, "btnOCSConsumption");
+            FormDriver.ClickAnsweringDialogs(form, "btnOCSConsumption");
 
             Assert.Single(CustomerUserBLLBase.Get_CustomerUserAll());
             var panel = Panel(form);
@@ -166,20 +118,20 @@ namespace AlmeRio.Tests
         {
             var panel = Panel(SignUp("", "500"));
             Tick(FormDriver.Find<DataGridView>(panel, "dgvOCSServerItem"), "colOCSItemChecked", 1);   // 精致洗车 60
-            Click(panel, "btnOCSAdd");
+            FormDriver.ClickAnsweringDialogs(panel, "btnOCSAdd");
             Tick(FormDriver.Find<DataGridView>(panel, "dgvOCPProductClass"), "colOCPCheck", 2);        // 机油
-            Click(panel, "btnOCPSelect");
+            FormDriver.ClickAnsweringDialogs(panel, "btnOCPSelect");
             Tick(FormDriver.Find<DataGridView>(panel, "dgvOCPProduct"), "colOCPProductCheck", 0);      // 全合成机油 320
-            Click(panel, "btnOCPAdd");
+            FormDriver.ClickAnsweringDialogs(panel, "btnOCPAdd");
             Assert.Equal("合计：380.00", FormDriver.Find<Label>(panel, "lblOCTotal").Text);
             Assert.Equal("361.00", FormDriver.Find<TextBox>(panel, "txtOCCost").Text);
-            Assert.Contains(Click(panel, "btnOCSave"), t => t.Contains("保存成功"));
+            Assert.Contains(FormDriver.ClickAnsweringDialogs(panel, "btnOCSave"), t => t.Contains("保存成功"));
             var order = CusConsumptionBLLBase.Get_CusConsumptionAll().Single();
             Assert.Equal(0, order.CusConIsPay);
             Assert.Equal("LTD000001", order.CusConCode);
 
             FormDriver.Find<CheckBox>(panel, "chkOCMemberPay").Checked = true;
-            var said = Click(panel, "btnOCPay");
+            var said = FormDriver.ClickAnsweringDialogs(panel, "btnOCPay");
             Assert.Contains(said, t => t.Contains("会员余额：139.00"));
             order = CusConsumptionBLLBase.Get_CusConsumptionAll().Single();
             Assert.Equal(1, order.CusConIsPay);
@@ -198,9 +150,9 @@ namespace AlmeRio.Tests
         {
             var panel = Panel(SignUp("", "20"));
             Tick(FormDriver.Find<DataGridView>(panel, "dgvOCSServerItem"), "colOCSItemChecked", 0);   // 普通洗车 30
-            Click(panel, "btnOCSAdd");
+            FormDriver.ClickAnsweringDialogs(panel, "btnOCSAdd");
             FormDriver.Find<CheckBox>(panel, "chkOCMemberPay").Checked = true;
-            Assert.Contains(Click(panel, "btnOCPay"), t => t.Contains("会员卡余额不足"));
+            Assert.Contains(FormDriver.ClickAnsweringDialogs(panel, "btnOCPay"), t => t.Contains("会员卡余额不足"));
             Assert.Empty(CusConsumptionBLLBase.Get_CusConsumptionAll());
             Assert.Equal(20m, CusMembershipBLLBase.Get_CusMembershipAll().Single().CusMemberBal);
         }
@@ -210,12 +162,12 @@ namespace AlmeRio.Tests
         {
             var form = Open<ScheduleConsumptionForm>("会员预约");
             Type(form, "lstSOldCarCode", "京C55555");
-            Click(form, "btnScheduleAdd");
+            FormDriver.ClickAnsweringDialogs(form, "btnScheduleAdd");
             var panel = Panel(form);
             Tick(FormDriver.Find<DataGridView>(panel, "dgvOCSServerItem"), "colOCSItemChecked", 0);
-            Click(panel, "btnOCSAdd");
-            Assert.Contains(Click(panel, "btnOCSave"), t => t.Contains("保存成功"));
-            Click(panel, "btnOCClose");
+            FormDriver.ClickAnsweringDialogs(panel, "btnOCSAdd");
+            Assert.Contains(FormDriver.ClickAnsweringDialogs(panel, "btnOCSave"), t => t.Contains("保存成功"));
+            FormDriver.ClickAnsweringDialogs(panel, "btnOCClose");
 
             var grid = FormDriver.Find<DataGridView>(form, "dgvSchedule");
             Assert.Equal(1, grid.Rows.Count);
@@ -223,13 +175,13 @@ namespace AlmeRio.Tests
             var booking = CusConsumptionBLLBase.Get_CusConsumptionAll().Single();
             Assert.Equal(2, booking.CusConType);
 
-            ClickCell(grid, "colSOperat", 0);
+            FormDriver.SelectAndClickCell(grid, "colSOperat", 0);
             panel = Panel(form);
             Assert.Equal(1, FormDriver.Find<DataGridView>(panel, "dgvOCOrderDetailForServer").Rows.Count);
             Tick(FormDriver.Find<DataGridView>(panel, "dgvOCSServerItem"), "colOCSItemChecked", 2);
-            Click(panel, "btnOCSAdd");
-            Click(panel, "btnOCSave");
-            Click(panel, "btnOCClose");
+            FormDriver.ClickAnsweringDialogs(panel, "btnOCSAdd");
+            FormDriver.ClickAnsweringDialogs(panel, "btnOCSave");
+            FormDriver.ClickAnsweringDialogs(panel, "btnOCClose");
             booking = CusConsumptionBLLBase.Get_CusConsumptionAll().Single();
             Assert.Equal(110m, booking.CusConTal);
             Assert.Equal(2, booking.CusConType);
@@ -253,18 +205,18 @@ namespace AlmeRio.Tests
             var grid = FormDriver.Find<DataGridView>(form, "dgvCHConsumption");
             Assert.Equal(10, grid.Rows.Count);
             Assert.Equal("一共：2 页", FormDriver.Find<Label>(form, "lblCHConsumptionPageCount").Text);
-            Click(form, "btnCHF");
+            FormDriver.ClickAnsweringDialogs(form, "btnCHF");
             Assert.Equal(2, grid.Rows.Count);
 
             FormDriver.Find<RadioButton>(form, "radCHStateYes").Checked = true;
-            Click(form, "btnCHConsumptionSelect");
+            FormDriver.ClickAnsweringDialogs(form, "btnCHConsumptionSelect");
             Assert.Equal(3, grid.Rows.Count);
             FormDriver.Find<RadioButton>(form, "radCHStateAll").Checked = true;
             FormDriver.Find<ComboBox>(form, "cboCHServer").SelectedValue = 3;
-            Click(form, "btnCHConsumptionSelect");
+            FormDriver.ClickAnsweringDialogs(form, "btnCHConsumptionSelect");
             Assert.Equal("LTD1", grid.Rows.Cast<DataGridViewRow>().Single().Cells["colCLSaleCode"].Value);
 
-            ClickCell(grid, "colCLOperat", 0);
+            FormDriver.SelectAndClickCell(grid, "colCLOperat", 0);
             var panel = Panel(form);
             Assert.Equal("客户：李四", FormDriver.Find<Label>(panel, "lblOCName").Text);
             Assert.Equal(1, FormDriver.Find<DataGridView>(panel, "dgvOCOrderDetailForServer").Rows.Count);
@@ -277,7 +229,7 @@ namespace AlmeRio.Tests
             CusConsumptionBLLBase.Create_CusConsumptionInsert(new CusConsumptionEntity { CusConCode = "LTD9", CusConIsMember = customer, CusConTal = 80, CusConPrice = 80, CreatDate = DateTime.Now });
             var form = Open<ConsumptionLogForm>("消费记录");
             string file = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".xls");
-            SavingAs(file, () => FormDriver.Find<Button>(form, "btnSalesReport").PerformClick());
+            FormDriver.SavingAs(file, () => FormDriver.Find<Button>(form, "btnSalesReport").PerformClick());
             var head = File.ReadAllBytes(file).Take(4).ToArray();
             Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, head);   // an OLE2 (.xls) workbook
             File.Delete(file);

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AlmeRio.BusinessLogicLayer;
 using AlmeRio.Common;
@@ -14,27 +13,11 @@ using Xunit;
 
 namespace AlmeRio.Tests
 {
-    public class CustomerTests : DbTest
+    public class CustomerTests : FormTest
     {
-        private MainForm main;
-
-        public override void Dispose()
-        {
-            if (main != null) main.Close();
-            base.Dispose();
-        }
-
         private UserForm OpenCustomers()
         {
-            if (main == null)
-            {
-                ShopParameter.Load();
-                main = new MainForm();
-                main.Show();
-            }
-            main.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "客户管理").PerformClick();
-            FormDriver.Pump();
-            return Assert.IsType<UserForm>(main.CurrentForm);
+            return Open<UserForm>("客户管理");
         }
 
         /// <summary>A customer with a car (brand 大众, series 1 帕萨特 or 2 朗逸, type 20001 轿车 / 20002 SUV) made as the editor does.</summary>
@@ -57,24 +40,6 @@ namespace AlmeRio.Tests
             FormDriver.Find<Button>(form, "btnUserQuery").PerformClick();
         }
 
-        /// <summary>Types into a ListText and picks the matching entry from its drop-down list.</summary>
-        private static void Pick(Control listText, string text)
-        {
-            var t = listText.GetType();
-            t.GetField("listedit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(listText, true);
-            FormDriver.Find<TextBox>(listText, "textBox1").Text = text;
-            var list = FormDriver.Find<ListBox>(listText, "listBox1");
-            list.SelectedIndex = list.Items.IndexOf(text);
-            t.GetMethod("SelectList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(listText, null);
-        }
-
-        /// <summary>Clicks a cell of the grid, as a mouse click on it does.</summary>
-        private static void ClickCell(DataGridView grid, string column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
         [Fact]
         public void SearchesByNameMobilePlateBrandSeriesAndCarType()
         {
@@ -94,12 +59,12 @@ namespace AlmeRio.Tests
             Assert.Equal(new[] { "王五" }, Names(form));
             FormDriver.Find<TextBox>(form, "txtUserTelQuery").Text = "";
 
-            Pick(FormDriver.Find<Control>(form, "ltCarCodeQuery"), "京A11111");
+            FormDriver.Pick(FormDriver.Find<ListText.ListText>(form, "ltCarCodeQuery"), "京A11111");
             Query(form);
             Assert.Equal(new[] { "张三" }, Names(form));
             FormDriver.Find<Control>(form, "ltCarCodeQuery").GetType().GetMethod("Clear").Invoke(FormDriver.Find<Control>(form, "ltCarCodeQuery"), null);
 
-            Pick(FormDriver.Find<Control>(form, "ltCarBrandQuery"), "大众");
+            FormDriver.Pick(FormDriver.Find<ListText.ListText>(form, "ltCarBrandQuery"), "大众");
             Query(form);
             Assert.Equal(new[] { "李四", "张三" }, Names(form));
             var series = FormDriver.Find<ComboBox>(form, "cboSeriesQuery");
@@ -144,7 +109,7 @@ namespace AlmeRio.Tests
             Assert.Equal("精致洗车", services.Rows[0].Cells["ShopServNameUser"].Value);
             Assert.Equal(7L, Convert.ToInt64(services.Rows[0].Cells["MembeServCountUser"].Value));
 
-            ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "UsernameUser", 1);
+            FormDriver.ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "UsernameUser", 1);
             Assert.Equal("", FormDriver.Find<Label>(form, "lblVipInfo").Text);
             Assert.Equal(0, FormDriver.Find<DataGridView>(form, "dgvUserVip").Rows.Count);
             var car = FormDriver.Find<DataGridView>(form, "dgvUserCar").Rows[0];
@@ -156,7 +121,7 @@ namespace AlmeRio.Tests
         private UserEditForm Editor()
         {
             FormDriver.Pump();
-            return Assert.IsType<UserEditForm>(main.CurrentForm);
+            return Assert.IsType<UserEditForm>(MainWindow.CurrentForm);
         }
 
         [Fact]
@@ -171,11 +136,11 @@ namespace AlmeRio.Tests
             FormDriver.Find<ComboBox>(editor, "cboUEBrand").Text = "丰田";
             FormDriver.Find<ComboBox>(editor, "cboUESeries").SelectedIndex = 0;
             FormDriver.Find<ComboBox>(editor, "cboUECarType").SelectedIndex = 3; // MPV
-            var said = FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(editor, "btnUESave").PerformClick());
+            var said = FormDriver.ClickAnsweringDialogs(editor, "btnUESave");
             Assert.Contains(said, t => t.Contains("保存成功"));
             FormDriver.Pump();
 
-            form = Assert.IsType<UserForm>(main.CurrentForm);
+            form = Assert.IsType<UserForm>(MainWindow.CurrentForm);
             Assert.Equal(new[] { "新客户" }, Names(form));
             var car = FormDriver.Find<DataGridView>(form, "dgvUserCar").Rows[0];
             Assert.Equal("京N12345", car.Cells["CusCarCodeUser"].Value);
@@ -193,12 +158,12 @@ namespace AlmeRio.Tests
             FormDriver.Find<Button>(form, "btnNewUser").PerformClick();
             var editor = Editor();
             FormDriver.Find<TextBox>(editor, "txtUEName").Text = "无车";
-            var said = FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(editor, "btnUESave").PerformClick());
+            var said = FormDriver.ClickAnsweringDialogs(editor, "btnUESave");
             Assert.Contains(said, t => t.Contains("车牌号不能为空"));
-            Assert.Same(editor, main.CurrentForm);
+            Assert.Same(editor, MainWindow.CurrentForm);
             FormDriver.Find<Button>(editor, "btnUECancel").PerformClick();
             FormDriver.Pump();
-            Assert.Empty(Names(Assert.IsType<UserForm>(main.CurrentForm)));
+            Assert.Empty(Names(Assert.IsType<UserForm>(MainWindow.CurrentForm)));
             Assert.Empty(CustomerUserBLLBase.Get_CustomerUserAll());
         }
 
@@ -207,7 +172,7 @@ namespace AlmeRio.Tests
         {
             Customer("张三", "13811112222", "京A11111", 1, 20001);
             var form = OpenCustomers();
-            ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "Button", 0);
+            FormDriver.ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "Button", 0);
             var editor = Editor();
             Assert.Equal("京A11111", FormDriver.Find<TextBox>(editor, "txtUECarCode").Text);
             Assert.Equal("帕萨特", FormDriver.Find<ComboBox>(editor, "cboUESeries").Text);
@@ -215,10 +180,10 @@ namespace AlmeRio.Tests
             FormDriver.Find<TextBox>(editor, "txtUEName").Text = "张三丰";
             FormDriver.Find<TextBox>(editor, "txtUECarCode").Text = "京A99999";
             FormDriver.Find<ComboBox>(editor, "cboUESeries").SelectedIndex = 1;
-            FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(editor, "btnUESave").PerformClick());
+            FormDriver.ClickAnsweringDialogs(editor, "btnUESave");
             FormDriver.Pump();
 
-            form = Assert.IsType<UserForm>(main.CurrentForm);
+            form = Assert.IsType<UserForm>(MainWindow.CurrentForm);
             Assert.Equal(new[] { "张三丰" }, Names(form));
             var car = FormDriver.Find<DataGridView>(form, "dgvUserCar").Rows[0];
             Assert.Equal("京A99999", car.Cells["CusCarCodeUser"].Value);
@@ -233,12 +198,12 @@ namespace AlmeRio.Tests
             var form = OpenCustomers();
             for (int i = 0; i < 2; i++)
             {
-                ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "RechargeButton", 0);
+                FormDriver.ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "RechargeButton", 0);
                 var editor = Editor();
                 FormDriver.Find<TextBox>(editor, "txtUEAmount").Text = i == 0 ? "300" : "50.5";
-                FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(editor, "btnUESave").PerformClick());
+                FormDriver.ClickAnsweringDialogs(editor, "btnUESave");
                 FormDriver.Pump();
-                form = Assert.IsType<UserForm>(main.CurrentForm);
+                form = Assert.IsType<UserForm>(MainWindow.CurrentForm);
             }
             Assert.Equal("会员卡号：V000001    会员余额：350.50", FormDriver.Find<Label>(form, "lblVipInfo").Text);
             var card = CusMembershipBLLBase.Get_CusMembershipAll().Single();
@@ -253,10 +218,10 @@ namespace AlmeRio.Tests
         {
             Customer("张三", "", "京A11111");
             var form = OpenCustomers();
-            ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "RechargeButton", 0);
+            FormDriver.ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "RechargeButton", 0);
             var editor = Editor();
             FormDriver.Find<TextBox>(editor, "txtUEAmount").Text = "-5";
-            var said = FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(editor, "btnUESave").PerformClick());
+            var said = FormDriver.ClickAnsweringDialogs(editor, "btnUESave");
             Assert.Contains(said, t => t.Contains("请输入正确的充值金额"));
             Assert.Empty(MemberShipRechargeBLLBase.Get_MemberShipRechargeAll());
         }
@@ -267,7 +232,7 @@ namespace AlmeRio.Tests
             Customer("张三", "", "京A11111");
             int id = Customer("李四", "", "京B22222");
             var form = OpenCustomers();
-            var said = FormDriver.AnsweringDialogs(() => ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "DelButton", 0), DialogResult.Yes);
+            var said = FormDriver.AnsweringDialogs(() => FormDriver.ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "DelButton", 0), DialogResult.Yes);
             Assert.Contains(said, t => t.Contains("操作成功"));
             Assert.Equal(new[] { "张三" }, Names(form));
             Assert.Equal(0, CustomerUserBLLBase.Get_CustomerUserEntity(id).UserState);
@@ -298,7 +263,7 @@ namespace AlmeRio.Tests
             new ShopForm.UserManage.UserManage().ImportMExcel(path);
             var form = OpenCustomers();
             Assert.Equal(new[] { "京X00002车主", "导入甲" }, Names(form));
-            ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "UsernameUser", 1);
+            FormDriver.ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "UsernameUser", 1);
             var car = FormDriver.Find<DataGridView>(form, "dgvUserCar").Rows[0];
             Assert.Equal("朗逸", car.Cells["CusCarVersionUser"].Value);
             Assert.Equal("SUV", car.Cells["CusCarTypeUser"].Value);

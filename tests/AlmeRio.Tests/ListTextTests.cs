@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using NPinyin;
 using Xunit;
@@ -24,13 +23,6 @@ namespace AlmeRio.Tests
             form.Show();
             FormDriver.Pump();
             return picker;
-        }
-
-        // Raises a key event on a control, as the user's key press does.
-        private static void Raise(Control control, string onEvent, EventArgs e)
-        {
-            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null,
-                new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
         private static string[] Listed(ListText.ListText picker)
@@ -69,8 +61,8 @@ namespace AlmeRio.Tests
                 TextBox box = FormDriver.Find<TextBox>(picker, "textBox1");
 
                 box.Text = "zxm";
-                Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Down));
-                Raise(FormDriver.Find<ListBox>(picker, "listBox1"), "OnKeyPress", new KeyPressEventArgs('\r'));
+                FormDriver.Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                FormDriver.Raise(FormDriver.Find<ListBox>(picker, "listBox1"), "OnKeyPress", new KeyPressEventArgs('\r'));
 
                 Assert.Equal(1, raised);
                 Assert.Equal("4", picker.Value);

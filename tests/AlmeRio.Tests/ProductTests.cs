@@ -11,27 +11,8 @@ using Xunit;
 namespace AlmeRio.Tests
 {
     /// <summary>Parts (ProForm), service categories (SerType) and meal packages (MealForm), opened from the main window.</summary>
-    public class ProductTests : DbTest
+    public class ProductTests : FormTest
     {
-        private MainForm main;
-
-        public override void Dispose()
-        {
-            if (main != null) main.Close();
-            base.Dispose();
-        }
-
-        private T Open<T>(string entry) where T : Form
-        {
-            if (main != null) main.Close();
-            ShopParameter.Load();
-            main = new MainForm();
-            main.Show();
-            main.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick();
-            FormDriver.Pump();
-            return Assert.IsType<T>(main.CurrentForm);
-        }
-
         /// <summary>MealForm loads in a timer tick after Load.</summary>
         private MealForm OpenMeals()
         {
@@ -44,14 +25,6 @@ namespace AlmeRio.Tests
             }
             Assert.NotNull(property.DataSource);
             return form;
-        }
-
-        /// <summary>A user's click on a grid cell (the form handles CellClick).</summary>
-        private static void ClickCell(DataGridView grid, string column, int row)
-        {
-            if (row >= 0) grid.CurrentCell = grid.Rows[row].Cells[column];
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
         }
 
         private static int Scalar(string sql, params object[] args)
@@ -106,16 +79,16 @@ namespace AlmeRio.Tests
             FormDriver.Find<Button>(form, "btnMealInfoAdd").PerformClick();
             var name = FormDriver.Find<TextBox>(form, "txtMIMealName");
             name.Text = "套餐01";
-            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(name, new object[] { EventArgs.Empty });
+            FormDriver.Raise(name, "OnValidated", EventArgs.Empty);
             Assert.True(FormDriver.Find<Label>(form, "lblMIMealName").Visible);
             FormDriver.Find<Button>(form, "btnMISave").PerformClick();
             Assert.Equal(1, Scalar("SELECT COUNT(*) FROM ShopMealInfo"));
 
             name.Text = "新套餐";
-            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(name, new object[] { EventArgs.Empty });
+            FormDriver.Raise(name, "OnValidated", EventArgs.Empty);
             var end = FormDriver.Find<DateTimePicker>(form, "dtpMIETime");
             end.Value = DateTime.Today.AddDays(-1);
-            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(end, new object[] { EventArgs.Empty });
+            FormDriver.Raise(end, "OnValidated", EventArgs.Empty);
             FormDriver.Find<Button>(form, "btnMISave").PerformClick();
             Assert.Equal(1, Scalar("SELECT COUNT(*) FROM ShopMealInfo"));
 
@@ -136,13 +109,13 @@ namespace AlmeRio.Tests
             FormDriver.Find<Button>(form, "btnMISSelect").PerformClick();
             var services = FormDriver.Find<DataGridView>(form, "dgvMIItemServer");
             Assert.Equal(3, services.Rows.Count);
-            ClickCell(services, "dataGridViewTextBoxColumn5", 0);   // 普通洗车 30
-            ClickCell(services, "dataGridViewTextBoxColumn5", 2);   // 更换机油 80
+            FormDriver.SelectAndClickCell(services, "dataGridViewTextBoxColumn5", 0);   // 普通洗车 30
+            FormDriver.SelectAndClickCell(services, "dataGridViewTextBoxColumn5", 2);   // 更换机油 80
             FormDriver.Find<Button>(form, "btnMIISCheck").PerformClick();
             FormDriver.Find<Button>(form, "btnMIPSelect").PerformClick();
             var parts = FormDriver.Find<DataGridView>(form, "dgvMIProductClass");
             Assert.Equal(2, parts.Rows.Count);
-            ClickCell(parts, "ProName1", 1);                        // 机油滤清器 60
+            FormDriver.SelectAndClickCell(parts, "ProName1", 1);                        // 机油滤清器 60
             FormDriver.Find<Button>(form, "btnMIPCheck").PerformClick();
             var partLines = FormDriver.Find<DataGridView>(form, "dgvMIProductList");
             partLines.Rows[0].Cells["MINum"].Value = 2;
@@ -165,12 +138,12 @@ namespace AlmeRio.Tests
             form = OpenMeals();
             var list = FormDriver.Find<DataGridView>(form, "dgvShopMealInfo");
             Assert.Equal("保养套餐", list.Rows[0].Cells["MealName"].Value);
-            ClickCell(list, "btnOperate", 0);
+            FormDriver.SelectAndClickCell(list, "btnOperate", 0);
             Assert.Equal("199.00", FormDriver.Find<TextBox>(form, "txtPrice").Text);
             var serviceLines = FormDriver.Find<DataGridView>(form, "dgvMIServerList");
             Assert.Equal(2, serviceLines.Rows.Count);
             Assert.Equal("2.00", Convert.ToDecimal(FormDriver.Find<DataGridView>(form, "dgvMIProductList").Rows[0].Cells["MINum"].Value).ToString("0.00"));
-            ClickCell(serviceLines, "Column3", 0);
+            FormDriver.SelectAndClickCell(serviceLines, "Column3", 0);
             Assert.Equal("200.00", FormDriver.Find<Label>(form, "txtMIPrice").Text);
             FormDriver.Find<TextBox>(form, "txtMIMealName").Text = "保养套餐B";
             FormDriver.Find<Button>(form, "btnMISave").PerformClick();
@@ -190,17 +163,17 @@ namespace AlmeRio.Tests
             Assert.Equal(2, grid.Rows.Count);
             FormDriver.Find<TextBox>(form, "txtSerTypeNameAdd").Text = "钣金喷漆";
             FormDriver.Find<RadioButton>(form, "rdoSerTypeNoAdd").Checked = true;
-            Assert.Contains(FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnSerTypeAdd").PerformClick()), t => t.Contains("操作成功"));
+            Assert.Contains(FormDriver.ClickAnsweringDialogs(form, "btnSerTypeAdd"), t => t.Contains("操作成功"));
             Assert.Equal(2, grid.Rows.Count);   // the list shows enabled categories
             FormDriver.Find<ComboBox>(form, "cboSerItemState").SelectedIndex = 2;   // 禁用
             FormDriver.Find<Button>(form, "btnSerItemQuery").PerformClick();
             Assert.Equal("钣金喷漆", grid.Rows.Cast<DataGridViewRow>().Single().Cells["ShopItemNameSerItem"].Value);
 
-            ClickCell(grid, "Button", 0);
+            FormDriver.SelectAndClickCell(grid, "Button", 0);
             Assert.True(FormDriver.Find<RadioButton>(form, "rdoSerItemNo").Checked);
             FormDriver.Find<TextBox>(form, "txtSerItemNameEdit").Text = "钣金";
             FormDriver.Find<RadioButton>(form, "rdoSerItemYes").Checked = true;
-            FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnSerItemSave").PerformClick());
+            FormDriver.ClickAnsweringDialogs(form, "btnSerItemSave");
             var saved = ShopItemListBLLBase.Get_ShopItemListMany("ShopItemName = '钣金'", "", 0).Single();
             Assert.Equal(1, saved.State);
             Assert.Equal(1, saved.ShopId);
@@ -210,8 +183,8 @@ namespace AlmeRio.Tests
             Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["ShopItemNameSerItem"].Value.ToString() == "钣金");
             FormDriver.Find<TextBox>(form, "txtSerItemName").Text = "洗车";
             FormDriver.Find<Button>(form, "btnSerItemQuery").PerformClick();
-            ClickCell(grid, "CheckBoxSerItem", 0);
-            Assert.Contains(FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnSerItemNo").PerformClick()), t => t.Contains("操作成功"));
+            FormDriver.SelectAndClickCell(grid, "CheckBoxSerItem", 0);
+            Assert.Contains(FormDriver.ClickAnsweringDialogs(form, "btnSerItemNo"), t => t.Contains("操作成功"));
             Assert.Equal(0, ShopItemListBLLBase.Get_ShopItemListEntity(1).State);
             Assert.Equal(0, grid.Rows.Count);
         }
@@ -236,17 +209,6 @@ namespace AlmeRio.Tests
 
         // ---- parts (ProForm) ----
 
-        /// <summary>Types into a ListText and picks the entry shown with that text, as a user does.</summary>
-        private static void Pick(ListText.ListText box, string text)
-        {
-            var input = box.Controls.Find("textBox1", true).OfType<TextBox>().Single();
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { EventArgs.Empty });
-            input.Text = text;
-            var list = box.Controls.Find("listBox1", true).OfType<ListBox>().Single();
-            list.SelectedIndex = list.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(text);
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { new KeyEventArgs(Keys.Return) });
-        }
-
         private static void FillPart(ProForm form, string name, int topClass, int subClass)
         {
             FormDriver.Find<TextBox>(form, "txtProNameEdit").Text = name;
@@ -259,7 +221,7 @@ namespace AlmeRio.Tests
 
         private static string Save(ProForm form)
         {
-            return string.Join("|", FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnProSave").PerformClick()));
+            return string.Join("|", FormDriver.ClickAnsweringDialogs(form, "btnProSave"));
         }
 
         [Fact]
@@ -269,14 +231,14 @@ namespace AlmeRio.Tests
             Assert.Equal(2, FormDriver.Find<DataGridView>(form, "dgvPro").Rows.Count);
             FormDriver.Find<Button>(form, "btnProAdd").PerformClick();
             FillPart(form, "刹车片", 2, 2);   // 保养配件 / 滤清器
-            Pick(FormDriver.Find<ListText.ListText>(form, "ltProBrand"), "大众");
+            FormDriver.Pick(FormDriver.Find<ListText.ListText>(form, "ltProBrand"), "大众");
             var series = FormDriver.Find<ListText.ListText>(form, "ltProSeries");
-            Pick(series, "朗逸");
+            FormDriver.Pick(series, "朗逸");
             FormDriver.Find<Button>(form, "btnAddProSeries").PerformClick();
-            Pick(series, "帕萨特");
+            FormDriver.Pick(series, "帕萨特");
             FormDriver.Find<Button>(form, "btnAddProSeries").PerformClick();
             FormDriver.Find<ComboBox>(form, "cboProSerType").SelectedIndex = 1;   // 保养维修
-            Pick(FormDriver.Find<ListText.ListText>(form, "ltProSer"), "更换机油");
+            FormDriver.Pick(FormDriver.Find<ListText.ListText>(form, "ltProSer"), "更换机油");
             FormDriver.Find<Button>(form, "btnAddProSer").PerformClick();
             Assert.Contains("操作成功", Save(form));
 
@@ -289,14 +251,14 @@ namespace AlmeRio.Tests
             Assert.Equal(3, Scalar("SELECT SerId FROM ProDetilsSer WHERE ProductId = @p0", part.ProductId));
 
             form = Open<ProForm>("配件管理");
-            ClickCell(FormDriver.Find<DataGridView>(form, "dgvPro"), "Button", 0);
+            FormDriver.SelectAndClickCell(FormDriver.Find<DataGridView>(form, "dgvPro"), "Button", 0);
             Assert.Equal("刹车片", FormDriver.Find<TextBox>(form, "txtProNameEdit").Text);
             Assert.Equal("滤清器", FormDriver.Find<ComboBox>(form, "cboProMinEdit").Text);
             var seriesGrid = FormDriver.Find<DataGridView>(form, "dgvProSeries");
             Assert.Equal(2, seriesGrid.Rows.Count);
-            ClickCell(seriesGrid, "Button", 0);
+            FormDriver.SelectAndClickCell(seriesGrid, "Button", 0);
             FormDriver.Find<ComboBox>(form, "cboProSerType").SelectedIndex = 0;   // 洗车美容
-            Pick(FormDriver.Find<ListText.ListText>(form, "ltProSer"), "普通洗车");
+            FormDriver.Pick(FormDriver.Find<ListText.ListText>(form, "ltProSer"), "普通洗车");
             FormDriver.Find<Button>(form, "btnAddProSer").PerformClick();
             FormDriver.Find<TextBox>(form, "txtProPriceEdit").Text = "160";
             Assert.Contains("操作成功", Save(form));   // unchanged name is no duplicate of itself
@@ -306,7 +268,7 @@ namespace AlmeRio.Tests
             Assert.Equal(2, Scalar("SELECT COUNT(*) FROM ProDetilsSer WHERE ProductId = @p0", part.ProductId));
 
             form = Open<ProForm>("配件管理");
-            ClickCell(FormDriver.Find<DataGridView>(form, "dgvPro"), "Button", 0);
+            FormDriver.SelectAndClickCell(FormDriver.Find<DataGridView>(form, "dgvPro"), "Button", 0);
             Assert.Single(FormDriver.Find<DataGridView>(form, "dgvProSeries").Rows.Cast<DataGridViewRow>());
             Assert.Equal(2, FormDriver.Find<DataGridView>(form, "dgvProductSer").Rows.Count);
         }
@@ -327,7 +289,7 @@ namespace AlmeRio.Tests
             FormDriver.Find<Button>(form, "btnProBack").PerformClick();
 
             // edit a part to disabled; the next new part starts enabled again
-            ClickCell(FormDriver.Find<DataGridView>(form, "dgvPro"), "Button", 0);
+            FormDriver.SelectAndClickCell(FormDriver.Find<DataGridView>(form, "dgvPro"), "Button", 0);
             FormDriver.Find<RadioButton>(form, "rdoProNoEdit").Checked = true;
             Assert.Contains("操作成功", Save(form));
             FormDriver.Find<Button>(form, "btnProAdd").PerformClick();
@@ -356,8 +318,8 @@ namespace AlmeRio.Tests
             Assert.Equal("全合成机油", grid.Rows.Cast<DataGridViewRow>().Single().Cells["ProductNamePro"].Value);
             Assert.Equal("保养配件", grid.Rows[0].Cells["pnMaxpro"].Value);
 
-            ClickCell(grid, "CheckBoxPro", 0);
-            Assert.Contains("操作成功", string.Join("|", FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnProNo").PerformClick())));
+            FormDriver.SelectAndClickCell(grid, "CheckBoxPro", 0);
+            Assert.Contains("操作成功", string.Join("|", FormDriver.ClickAnsweringDialogs(form, "btnProNo")));
             Assert.Equal(0, ShopProductBLLBase.Get_ShopProductEntity(1).State);
             Assert.Equal(0, grid.Rows.Count);
             FormDriver.Find<ComboBox>(form, "cboProState").SelectedIndex = 2;   // 禁用

@@ -20,7 +20,7 @@ using Xunit;
 namespace AlmeRio.Tests
 {
     /// <summary>The classes without a screen (finance, queries, reports, settings, helpers), called as their callers would.</summary>
-    public class ScreenlessClassTests : DbTest
+    public class ScreenlessClassTests : FormTest
     {
         private static readonly string Today = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
@@ -289,10 +289,7 @@ namespace AlmeRio.Tests
             Member(user, 3, 0m);
             for (int i = 1; i <= 12; i++) Bill("LTD" + i.ToString("000"), i * 10m, car, user);
             Bill("LTD999", 999m, car, user, 0);
-            var main = new MainForm();
-            main.Show();
-            main.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "销售排名").PerformClick();
-            var form = Assert.IsType<SalesSortReportQueryForm>(main.CurrentForm);
+            var form = Open<SalesSortReportQueryForm>("销售排名");
             var grid = FormDriver.Find<DataGridView>(form, "dgvSalesSortReport");
             FormDriver.PumpUntil(() => grid.Rows.Count > 0);
             FormDriver.Find<ComboBox>(form, "cboPageSize").SelectedIndex = 0;
@@ -310,28 +307,7 @@ namespace AlmeRio.Tests
             FormDriver.Find<ComboBox>(form, "cboVipType").SelectedIndex = 2;
             FormDriver.Find<Button>(form, "btnSalesSortSearch").PerformClick();
             Assert.Equal(0, grid.Rows.Count);
-            main.Close();
-        }
-
-        /// <summary>Runs the action; the save dialog it opens gets the path and is confirmed, message boxes are closed.</summary>
-        private static void SavingAs(string path, Action action)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    var all = new List<Control> { form };
-                    for (int i = 0; i < all.Count; i++) all.AddRange(all[i].Controls.Cast<Control>());
-                    var name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (name == null) { form.Close(); continue; }
-                    name.Text = path;
-                    all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "_Save" || b.Text == "保存").PerformClick();
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            MainWindow.Close();
         }
 
         private static List<string> Sheet(string path)
@@ -357,18 +333,18 @@ namespace AlmeRio.Tests
             Sql("INSERT INTO MemberShipRecharge (CusMemberId, MemRechargeDate, MemRechargeValue, PayPrice, FillId) VALUES (@p0, @p1, 500, 450, 1)", member, Today);
             string dir = Path.Combine(Path.GetTempPath(), "rep-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            SavingAs(Path.Combine(dir, "recharge.xls"), () => new CustomerRechargeReport().CustomerRechargeExport(1));
+            FormDriver.SavingAs(Path.Combine(dir, "recharge.xls"), () => new CustomerRechargeReport().CustomerRechargeExport(1));
             var recharge = Sheet(Path.Combine(dir, "recharge.xls"));
             Assert.Equal(2, recharge.Count);
             Assert.Contains("李四|会员|京A1", recharge[1]);
             Assert.Contains("|500|450|", recharge[1].Replace(".00", ""));
             Assert.Contains("店长", recharge[1]);
-            SavingAs(Path.Combine(dir, "customers.xls"), () => new CustomerReport().CustomerExport(1));
+            FormDriver.SavingAs(Path.Combine(dir, "customers.xls"), () => new CustomerReport().CustomerExport(1));
             Assert.Contains("李四", Sheet(Path.Combine(dir, "customers.xls"))[1]);
-            SavingAs(Path.Combine(dir, "sort.xls"), () => Assert.Equal(1, new SalesReport().SalesSortExport(1, DateTime.Now.AddDays(-2), DateTime.Now)));
+            FormDriver.SavingAs(Path.Combine(dir, "sort.xls"), () => Assert.Equal(1, new SalesReport().SalesSortExport(1, DateTime.Now.AddDays(-2), DateTime.Now)));
             var sort = Sheet(Path.Combine(dir, "sort.xls"));
             Assert.Equal(2, sort.Count);
-            SavingAs(Path.Combine(dir, "sales.xls"), () => new SalesReport().SalesInfoExport("", "", -1, 1, DateTime.Now.AddDays(-2), DateTime.Now));
+            FormDriver.SavingAs(Path.Combine(dir, "sales.xls"), () => new SalesReport().SalesInfoExport("", "", -1, 1, DateTime.Now.AddDays(-2), DateTime.Now));
             var sales = Sheet(Path.Combine(dir, "sales.xls"));
             Assert.Equal(5, sales.Count);
             var header = sales[0].Split('|').ToList();

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -18,45 +17,8 @@ using Xunit;
 
 namespace AlmeRio.Tests
 {
-    public class StockTests : DbTest
+    public class StockTests : FormTest
     {
-        private MainForm main;
-
-        public override void Dispose()
-        {
-            if (main != null) main.Close();
-            base.Dispose();
-        }
-
-        private T Open<T>(string entry) where T : Form
-        {
-            if (main == null)
-            {
-                ShopParameter.Load();
-                main = new MainForm();
-                main.Show();
-            }
-            main.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick();
-            FormDriver.Pump();
-            return Assert.IsType<T>(main.CurrentForm);
-        }
-
-        private static void Pick(Control listText, string text)
-        {
-            var t = listText.GetType();
-            t.GetField("listedit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(listText, true);
-            FormDriver.Find<TextBox>(listText, "textBox1").Text = text;
-            var list = FormDriver.Find<ListBox>(listText, "listBox1");
-            list.SelectedIndex = list.Items.IndexOf(text);
-            t.GetMethod("SelectList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(listText, null);
-        }
-
-        private static void ClickCell(DataGridView grid, string column, int row, string handler = "OnCellClick")
-        {
-            typeof(DataGridView).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
         private static void SelectText(ComboBox combo, string text)
         {
             combo.SelectedIndex = combo.FindStringExact(text);
@@ -65,45 +27,6 @@ namespace AlmeRio.Tests
         private static int Stock(int productId)
         {
             return ShopProductBLLBase.Get_ShopProductEntity(productId).StockNum;
-        }
-
-        /// <summary>Runs the action; a file dialog it opens is given the path and confirmed, message boxes are read and closed.</summary>
-        private static List<string> AnsweringFileDialog(Action action, string path)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    var all = Descendants(form).ToList();
-                    var name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (name != null)
-                    {
-                        name.Text = path;
-                        all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "保存" || b.Text == "_Save").PerformClick();
-                    }
-                    else
-                    {
-                        texts.Add(string.Join(" ", form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form))));
-                        form.Close();
-                    }
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
-
-        private static IEnumerable<Control> Descendants(Control c)
-        {
-            foreach (Control child in c.Controls)
-            {
-                yield return child;
-                foreach (Control d in Descendants(child)) yield return d;
-            }
         }
 
         /// <summary>A saved receipt of one line, as the form saves it.</summary>
@@ -124,13 +47,13 @@ namespace AlmeRio.Tests
         {
             var form = Open<InStockForm>("入库管理");
             FormDriver.Find<Button>(form, "btnInStockAdd").PerformClick();
-            Pick(FormDriver.Find<Control>(form, "ltInStockPro"), "全合成机油");
+            FormDriver.Pick(FormDriver.Find<ListText.ListText>(form, "ltInStockPro"), "全合成机油");
             var lines = FormDriver.Find<DataGridView>(form, "dgvInStockPro");
             lines.Rows[0].Cells["ProductnUMInStockEdit"].Value = 4;
             Assert.Equal("800.00", FormDriver.Find<TextBox>(form, "txtInStockPriceEdit").Text);
 
             FormDriver.Find<Button>(form, "btnAddPro").PerformClick();
-            var add = Descendants(form).OfType<ShopForm.SystemSettingControl.AddProductControl>().Single();
+            var add = FormDriver.Descendants(form).OfType<ShopForm.SystemSettingControl.AddProductControl>().Single();
             FormDriver.Find<TextBox>(add, "txtProName").Text = "刹车片";
             FormDriver.Find<TextBox>(add, "txtProNo").Text = "P0003";
             FormDriver.Find<TextBox>(add, "txtInPrice").Text = "80";
@@ -144,7 +67,7 @@ namespace AlmeRio.Tests
             FormDriver.Find<TextBox>(form, "txtAddSuppIn").Text = "新供应商";
             SelectText(FormDriver.Find<ComboBox>(form, "cboInStockBuyInType"), "采购入库");
             SelectText(FormDriver.Find<ComboBox>(form, "cboInStockPayState"), "未付款");
-            var said = FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnInStockSave").PerformClick());
+            var said = FormDriver.ClickAnsweringDialogs(form, "btnInStockSave");
             Assert.Contains(said, t => t.Contains("操作成功"));
 
             int partId = ShopProductBLLBase.Get_ShopProductMany("ProductName = '刹车片'", "", 0).Single().ProductId;
@@ -159,11 +82,11 @@ namespace AlmeRio.Tests
             Assert.Equal("未付款", list.Rows[0].Cells["buyinState"].Value);
 
             // edit: remove the new part's line, 1 litre of oil instead of 4
-            ClickCell(list, "Button", 0);
+            FormDriver.ClickCell(list, "Button", 0);
             Assert.Equal(2, lines.Rows.Count);
-            ClickCell(lines, "Button", 1);
+            FormDriver.ClickCell(lines, "Button", 1);
             lines.Rows[0].Cells["ProductnUMInStockEdit"].Value = 1;
-            said = FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnInStockSave").PerformClick());
+            said = FormDriver.ClickAnsweringDialogs(form, "btnInStockSave");
             Assert.Contains(said, t => t.Contains("操作成功"));
             Assert.Equal(11, Stock(1));
             Assert.Equal(0, Stock(partId));
@@ -188,7 +111,7 @@ namespace AlmeRio.Tests
             FormDriver.Find<TextBox>(form, "txtInStockProNo").Text = "P0001";
             FormDriver.Find<Button>(form, "btnInStockQuery").PerformClick();
             Assert.Equal(1, list.Rows.Count);
-            ClickCell(list, "CreateDateInStock", 0);
+            FormDriver.ClickCell(list, "CreateDateInStock", 0);
             var detail = FormDriver.Find<DataGridView>(form, "dgvInStockDetail");
             Assert.Equal("全合成机油", detail.Rows[0].Cells["productNameInStock"].Value);
             Assert.Equal("美孚", detail.Rows[0].Cells["ProductDiscount"].Value);
@@ -203,7 +126,7 @@ namespace AlmeRio.Tests
         {
             Receipt(1, 3, DateTime.Now);
             var form = Open<InStockForm>("入库管理");
-            ClickCell(FormDriver.Find<DataGridView>(form, "dgvInStock"), "print", 0);
+            FormDriver.ClickCell(FormDriver.Find<DataGridView>(form, "dgvInStock"), "print", 0);
             string path = (string)typeof(InStockForm).GetField("printPath", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
             string html = File.ReadAllText(path);
             Assert.Contains("S000001", html);
@@ -221,7 +144,7 @@ namespace AlmeRio.Tests
             var form = Open<InStockForm>("入库管理");
             string path = Path.Combine(Path.GetTempPath(), "instock-" + Guid.NewGuid().ToString("N") + ".xls");
             FormDriver.Find<TextBox>(form, "txtInStockProNo").Text = "P0002";
-            var said = AnsweringFileDialog(() => FormDriver.Find<Button>(form, "btnInStockExport").PerformClick(), path);
+            var said = FormDriver.SavingAs(path, () => FormDriver.Find<Button>(form, "btnInStockExport").PerformClick());
             Assert.Empty(said);
             ISheet sheet;
             using (var fs = File.OpenRead(path)) sheet = new HSSFWorkbook(fs).GetSheetAt(0);
@@ -260,11 +183,11 @@ namespace AlmeRio.Tests
                 server.Start();
                 var form = Open<AppProStockForm>("配件申请");
                 FormDriver.Find<Button>(form, "btnInStockAdd").PerformClick();
-                Pick(FormDriver.Find<Control>(form, "ltInStockPro"), "机油滤清器");
+                FormDriver.Pick(FormDriver.Find<ListText.ListText>(form, "ltInStockPro"), "机油滤清器");
                 FormDriver.Find<DataGridView>(form, "dgvInStockPro").Rows[0].Cells["ProductnUMInStockEdit"].Value = 6;
                 var remark = FormDriver.Find<TextBox>(form, "txtInStockRemarkEdit");
                 var key = new KeyPressEventArgs('a');
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(remark, new object[] { key });
+                FormDriver.Raise(remark, "OnKeyPress", key);
                 Assert.False(key.Handled);
                 remark.Text = "急用";
                 FormDriver.Find<Button>(form, "btnInStockSave").PerformClick();
@@ -273,8 +196,8 @@ namespace AlmeRio.Tests
                 var list = FormDriver.Find<DataGridView>(form, "dgvInStock");
                 Assert.Equal("保存", list.Rows[0].Cells["BuyInState"].Value);
 
-                ClickCell(list, "Button", 0, "OnCellContentClick");
-                var said = FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnInStockSumbit").PerformClick());
+                FormDriver.ClickCell(list, "Button", 0, "OnCellContentClick");
+                var said = FormDriver.ClickAnsweringDialogs(form, "btnInStockSumbit");
                 Assert.Contains(said, t => t.Contains("提交成功"));
                 var sent = server.Records("InDent").Single();
                 Assert.EndsWith("*急用*S000001", sent.Element("header").Value);
@@ -283,7 +206,7 @@ namespace AlmeRio.Tests
                 Assert.Equal(1, ProdBuyInBLLBase.Get_ProdBuyInAll().Single().BuyInState);
                 Assert.Equal(20, Stock(2));
 
-                ClickCell(list, "Button", 0, "OnCellContentClick");
+                FormDriver.ClickCell(list, "Button", 0, "OnCellContentClick");
                 Assert.True(FormDriver.Find<Button>(form, "btnInStockConfig").Enabled);
                 FormDriver.Find<Button>(form, "btnInStockConfig").PerformClick();
                 Assert.Equal(2, ProdBuyInBLLBase.Get_ProdBuyInAll().Single().BuyInState);
@@ -301,13 +224,13 @@ namespace AlmeRio.Tests
                 server.Start();
                 var form = Open<AppProStockForm>("配件申请");
                 FormDriver.Find<Button>(form, "btnInStockAdd").PerformClick();
-                Pick(FormDriver.Find<Control>(form, "ltInStockPro"), "机油滤清器");
-                var said = FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnInStockSumbit").PerformClick());
+                FormDriver.Pick(FormDriver.Find<ListText.ListText>(form, "ltInStockPro"), "机油滤清器");
+                var said = FormDriver.ClickAnsweringDialogs(form, "btnInStockSumbit");
                 Assert.Contains(said, t => t.Contains("提交失败"));
                 Assert.Empty(server.Records("InDent"));
                 Assert.True(FormDriver.Find<Panel>(form, "pnlInStock").Visible);
                 // a second click updates the same request
-                FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnInStockSumbit").PerformClick());
+                FormDriver.ClickAnsweringDialogs(form, "btnInStockSumbit");
                 Assert.Equal(1, ProdBuyInBLLBase.Get_ProdBuyInAll().Single().BuyInState);
             }
         }
@@ -356,7 +279,7 @@ namespace AlmeRio.Tests
         {
             var form = Open<MessageForm>("库存导入");
             FormDriver.Find<TextBox>(form, "txtPath").Text = "/nonexistent/stock.xls";
-            var said = FormDriver.AnsweringDialogs(() => FormDriver.Find<Button>(form, "btnImport").PerformClick());
+            var said = FormDriver.ClickAnsweringDialogs(form, "btnImport");
             Assert.Contains(said, t => t.Contains("请选择要导入的Excel文件"));
 
             Receipt(1, 3, DateTime.Now);
