@@ -35,7 +35,7 @@ namespace AlmeRio.Tests
             var page = DictionaryBLLBase.Get_DictionaryPage(" Pid = 4000 ", "ID DESC", 1, 2, out pageCount, out rowCount);
             Assert.Equal(id, page[0].ID);
             Assert.Equal((rowCount + 1) / 2, pageCount);
-            Assert.Equal(1, DictionaryBLLBase.Get_DictionaryMany(" Pid = 4000 ", "ID", 1).Count);
+            Assert.Single(DictionaryBLLBase.Get_DictionaryMany(" Pid = 4000 ", "ID", 1));
         }
 
         [Fact]
