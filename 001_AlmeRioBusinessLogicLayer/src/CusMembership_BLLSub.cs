@@ -1,4 +1,5 @@
 using System.Data;
+using AlmeRio.DataAccessLayerAccess;
 
 namespace AlmeRio.BusinessLogicLayer
 {
@@ -12,9 +13,9 @@ namespace AlmeRio.BusinessLogicLayer
         /// </summary>
         public static DataTable GetMembershipPageQuery(string where, string order, int pageId, int pageSize, ref int pageCount, ref int rowCount)
         {
-            return PageQuery.Get("CusMembership.*, CustomerUser.Username, CustomerUser.Mobile, VipType.VipTypeName",
-                "(CusMembership LEFT JOIN CustomerUser ON CusMembership.UserId = CustomerUser.UserId) LEFT JOIN VipType ON CusMembership.CusMemberType = VipType.VipTypeId",
-                where, order, pageId, pageSize, ref pageCount, ref rowCount);
+            return AccessHelper.ExecutePage("SELECT CusMembership.*, CustomerUser.Username, CustomerUser.Mobile, VipType.VipTypeName",
+                "FROM (CusMembership LEFT JOIN CustomerUser ON CusMembership.UserId = CustomerUser.UserId) LEFT JOIN VipType ON CusMembership.CusMemberType = VipType.VipTypeId WHERE " + where,
+                order, pageId, pageSize, out pageCount, out rowCount);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Data;
+using AlmeRio.DataAccessLayerAccess;
 
 namespace AlmeRio.BusinessLogicLayer
 {
@@ -12,10 +13,10 @@ namespace AlmeRio.BusinessLogicLayer
         /// </summary>
         public static DataTable GetMemberShipRechargePageQuery(string where, string order, int pageId, int pageSize, ref int pageCount, ref int rowCount)
         {
-            return PageQuery.Get("*",
-                "(SELECT MemberShipRecharge.*, CusMembership.CusMemberCode, CusMembership.CusMemberType, CustomerUser.Username FROM (MemberShipRecharge"
-                + " LEFT JOIN CusMembership ON MemberShipRecharge.CusMemberId = CusMembership.CusMemberId) LEFT JOIN CustomerUser ON CusMembership.UserId = CustomerUser.UserId) AS Recharge",
-                where, order, pageId, pageSize, ref pageCount, ref rowCount);
+            return AccessHelper.ExecutePage("SELECT *",
+                "FROM (SELECT MemberShipRecharge.*, CusMembership.CusMemberCode, CusMembership.CusMemberType, CustomerUser.Username FROM (MemberShipRecharge"
+                + " LEFT JOIN CusMembership ON MemberShipRecharge.CusMemberId = CusMembership.CusMemberId) LEFT JOIN CustomerUser ON CusMembership.UserId = CustomerUser.UserId) AS Recharge WHERE " + where,
+                order, pageId, pageSize, out pageCount, out rowCount);
         }
     }
 }

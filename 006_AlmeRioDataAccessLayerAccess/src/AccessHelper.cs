@@ -108,6 +108,19 @@ namespace AlmeRio.DataAccessLayerAccess
             }
         }
 
+        /// <summary>
+        /// One page of "select fromWhere ORDER BY order": rowCount and pageCount of all the rows, then the rows of page
+        /// pageId (the first when pageId is below 1). args are bound as @p0, @p1, ...
+        /// </summary>
+        public static DataTable ExecutePage(string select, string fromWhere, string order, int pageId, int pageSize, out int pageCount, out int rowCount, params object[] args)
+        {
+            rowCount = Convert.ToInt32(ExecuteScalar("SELECT COUNT(*) " + fromWhere, args));
+            pageCount = pageSize > 0 ? (rowCount + pageSize - 1) / pageSize : 1;
+            if (pageId < 1) pageId = 1;
+            return ExecuteDataSet(select + " " + fromWhere + (string.IsNullOrEmpty(order) || order.Trim().Length == 0 ? "" : " ORDER BY " + order)
+                                  + " LIMIT " + pageSize + " OFFSET " + (pageId - 1) * pageSize, args).Tables[0];
+        }
+
         /// <summary>Runs an INSERT and returns the new row's id.</summary>
         public static int ExecuteInsert(string sql, params object[] args)
         {

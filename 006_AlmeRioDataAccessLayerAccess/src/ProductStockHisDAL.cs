@@ -28,16 +28,11 @@ namespace AlmeRio.DataAccessLayerAccess
         public DataTable GetProductStockHisPageQuery(bool isIn, string where, string proWhere, string order, int pageId, int pageSize, ref int pageCount, ref int rowCount)
         {
             string filter = string.IsNullOrEmpty(where) || where.Trim().Length == 0 ? "" : " WHERE " + where;
-            rowCount = Convert.ToInt32(AccessHelper.ExecuteScalar("SELECT COUNT(*) FROM ProductStockHis" + filter));
-            pageCount = pageSize > 0 ? (rowCount + pageSize - 1) / pageSize : 1;
-            if (pageId < 1) pageId = 1;
             string bill = isIn ? "LEFT JOIN ProdBuyIn b ON h.BuySalID = b.BuyInId" : "LEFT JOIN ProdSales b ON h.BuySalID = b.SalesId";
-            string sql = "SELECT h.StockHisId, h.ProductId, p.ProductNo, p.ProductName, h.HisType, h.LastNum, h.StockNum, h.StockPrice, h.BuySalID, "
-                         + (isIn ? "b.BuyInCode" : "b.SalesCode") + " AS BillCode, h.nian, h.yue, h.ShopId, h.CreateDate AS createDate"
-                         + " FROM ((SELECT * FROM ProductStockHis" + filter + ") h LEFT JOIN ShopProduct p ON h.ProductId = p.ProductId) " + bill
-                         + (string.IsNullOrEmpty(order) ? "" : " ORDER BY " + order)
-                         + " LIMIT " + pageSize + " OFFSET " + ((pageId - 1) * pageSize);
-            return AccessHelper.ExecuteDataSet(sql).Tables[0];
+            return AccessHelper.ExecutePage("SELECT h.StockHisId, h.ProductId, p.ProductNo, p.ProductName, h.HisType, h.LastNum, h.StockNum, h.StockPrice, h.BuySalID, "
+                                            + (isIn ? "b.BuyInCode" : "b.SalesCode") + " AS BillCode, h.nian, h.yue, h.ShopId, h.CreateDate AS createDate",
+                "FROM ((SELECT * FROM ProductStockHis" + filter + ") h LEFT JOIN ShopProduct p ON h.ProductId = p.ProductId) " + bill,
+                order, pageId, pageSize, out pageCount, out rowCount);
         }
     }
 }

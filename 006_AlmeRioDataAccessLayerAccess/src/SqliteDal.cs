@@ -50,12 +50,7 @@ namespace AlmeRio.DataAccessLayerAccess
 
         public DataTable GetPageTable(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)
         {
-            rowCount = Convert.ToInt32(AccessHelper.ExecuteScalar("SELECT COUNT(*) FROM " + TableName + Where(where)));
-            pageCount = pageSize > 0 ? (rowCount + pageSize - 1) / pageSize : 1;
-            if (pageId < 1) pageId = 1;
-            string sql = "SELECT * FROM " + TableName + Where(where) + Order(order)
-                         + " LIMIT " + pageSize + " OFFSET " + ((pageId - 1) * pageSize);
-            return AccessHelper.ExecuteDataSet(sql).Tables[0];
+            return AccessHelper.ExecutePage("SELECT *", "FROM " + TableName + Where(where), order, pageId, pageSize, out pageCount, out rowCount);
         }
 
         public IList<T> GetPage(string where, string order, int pageId, int pageSize, out int pageCount, out int rowCount)

@@ -56,11 +56,7 @@ namespace AlmeRio.ShopForm.ConsumptionLog
                 where += " AND CusConType = @p" + args.Count;
                 args.Add(cusConType);
             }
-            rowCount = Convert.ToInt32(AccessHelper.ExecuteScalar("SELECT COUNT(*) FROM CustomerConView" + where, args.ToArray()));
-            pageCount = pageSize > 0 ? (rowCount + pageSize - 1) / pageSize : 1;
-            if (pageId < 1) pageId = 1;
-            return AccessHelper.ExecuteDataSet("SELECT * FROM CustomerConView" + where + " ORDER BY CreateDate DESC, Id DESC LIMIT " + pageSize
-                                               + " OFFSET " + (pageId - 1) * pageSize, args.ToArray()).Tables[0];
+            return AccessHelper.ExecutePage("SELECT *", "FROM CustomerConView" + where, "CreateDate DESC, Id DESC", pageId, pageSize, out pageCount, out rowCount, args.ToArray());
         }
 
         /// <summary>Services for the "包含服务" filter: ServerId, ServerName, first "全部" (-1).</summary>

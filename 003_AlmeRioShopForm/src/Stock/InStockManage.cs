@@ -56,11 +56,8 @@ namespace AlmeRio.ShopForm.Stock
                 filter += " AND ProdBuyIn.BuyInId IN (SELECT ProdBuyInDetils.BuyInId FROM ProdBuyInDetils INNER JOIN ShopProduct"
                           + " ON ProdBuyInDetils.ProductId = ShopProduct.ProductId WHERE " + proWhere + ")";
             }
-            rowCount = Convert.ToInt32(AccessHelper.ExecuteScalar("SELECT COUNT(*)" + Joins + filter));
-            pageCount = (rowCount + pageSize - 1) / pageSize;
             if (pageId < 1) pageId = 1;
-            return AccessHelper.ExecuteDataSet(select + Joins + filter + " ORDER BY ProdBuyIn.CreateDate DESC, ProdBuyIn.BuyInId DESC LIMIT @p0 OFFSET @p1",
-                pageSize, (pageId - 1) * pageSize).Tables[0];
+            return AccessHelper.ExecutePage(select, Joins + filter, "ProdBuyIn.CreateDate DESC, ProdBuyIn.BuyInId DESC", pageId, pageSize, out pageCount, out rowCount);
         }
 
         private const string LineSql = "SELECT d.BuyDetilsId, d.BuyInId, d.ProductId, d.ProductnUM, d.ProductPrice, p.ProductBrand AS ProductDiscount, d.ProductTal,"

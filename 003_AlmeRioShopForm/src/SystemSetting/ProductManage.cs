@@ -139,17 +139,14 @@ namespace AlmeRio.ShopForm.SystemSetting
         /// </summary>
         public void GetProByPage()
         {
-            rowCount = Convert.ToInt32(AccessHelper.ExecuteScalar("SELECT COUNT(*)" + ProFrom + "(" + where + ")", ShopParameter.ShopId));
-            pageCount = (rowCount + pageSize - 1) / pageSize;
-            int page = pageId < 1 ? 1 : pageId;
-            dtPro = TypedTable.Query("SELECT ShopProduct.ProductId, ShopProduct.ProductName, ShopProduct.ProductVersion, ShopProduct.ProductNo AS productno,"
-                                     + " ShopProduct.ProductBrand, ShopProduct.ProductUnit, ShopProduct.InPrice, ShopProduct.ProductPrice, mi.ProductName AS pn,"
-                                     + " ShopProduct.StockNum, ShopProduct.State AS state, ShopProduct.ProductPercentage, ShopProduct.ShopProClassId,"
-                                     + " mi.ProClassPid AS proclasspid, ma.ProductName AS pnmax" + ProFrom + "(" + where + ")"
-                                     + " ORDER BY ShopProduct.ProductId DESC LIMIT @p1 OFFSET @p2",
+            DataTable page = AccessHelper.ExecutePage("SELECT ShopProduct.ProductId, ShopProduct.ProductName, ShopProduct.ProductVersion, ShopProduct.ProductNo AS productno,"
+                                                      + " ShopProduct.ProductBrand, ShopProduct.ProductUnit, ShopProduct.InPrice, ShopProduct.ProductPrice, mi.ProductName AS pn,"
+                                                      + " ShopProduct.StockNum, ShopProduct.State AS state, ShopProduct.ProductPercentage, ShopProduct.ShopProClassId,"
+                                                      + " mi.ProClassPid AS proclasspid, ma.ProductName AS pnmax",
+                ProFrom + "(" + where + ")", "ShopProduct.ProductId DESC", pageId, pageSize, out pageCount, out rowCount, ShopParameter.ShopId);
+            dtPro = TypedTable.Copy(page,
                 new[] { "ProductId:int", "ProductName", "ProductVersion", "productno", "ProductBrand", "ProductUnit", "InPrice:decimal", "ProductPrice:decimal",
-                        "pn", "StockNum:int", "state", "ProductPercentage", "ShopProClassId:int", "proclasspid:int", "pnmax" },
-                ShopParameter.ShopId, pageSize, (page - 1) * pageSize);
+                        "pn", "StockNum:int", "state", "ProductPercentage", "ShopProClassId:int", "proclasspid:int", "pnmax" });
             foreach (DataRow row in dtPro.Rows)
             {
                 row["state"] = row["state"].ToString().Equals("1") ? "启用" : "禁用";

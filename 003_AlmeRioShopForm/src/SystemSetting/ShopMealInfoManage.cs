@@ -53,8 +53,7 @@ namespace AlmeRio.ShopForm.SystemSetting
                 filter += " AND MealName LIKE @p1";
                 args.Add("%" + mealName + "%");
             }
-            var dt = Page("SELECT MealId, MealName, MealBTime, MealETime, State FROM ShopMealInfo" + filter + " ORDER BY MealId DESC",
-                "SELECT COUNT(*) FROM ShopMealInfo" + filter, new[] { "MealId:int", "MealName", "MealBTime:date", "MealETime:date", "State" },
+            var dt = Page("SELECT MealId, MealName, MealBTime, MealETime, State", "FROM ShopMealInfo" + filter, "MealId DESC", new[] { "MealId:int", "MealName", "MealBTime:date", "MealETime:date", "State" },
                 args, pageId, pageSize, out pageCount, out rowCount);
             foreach (DataRow row in dt.Rows)
             {
@@ -64,17 +63,12 @@ namespace AlmeRio.ShopForm.SystemSetting
         }
 
         /// <summary>A page of a query; at least one page is reported.</summary>
-        private static DataTable Page(string sql, string countSql, string[] columns, List<object> args, int pageId, int pageSize,
+        private static DataTable Page(string select, string fromWhere, string order, string[] columns, List<object> args, int pageId, int pageSize,
             out int pageCount, out int rowCount)
         {
-            rowCount = Convert.ToInt32(AccessHelper.ExecuteScalar(countSql, args.ToArray()));
-            if (pageSize <= 0)
-            {
-                pageSize = 10;
-            }
-            pageCount = Math.Max(1, (rowCount + pageSize - 1) / pageSize);
-            var all = new List<object>(args) { pageSize, (Math.Max(1, pageId) - 1) * pageSize };
-            return TypedTable.Query(sql + " LIMIT @p" + args.Count + " OFFSET @p" + (args.Count + 1), columns, all.ToArray());
+            DataTable page = AccessHelper.ExecutePage(select, fromWhere, order, pageId, pageSize <= 0 ? 10 : pageSize, out pageCount, out rowCount, args.ToArray());
+            pageCount = Math.Max(1, pageCount);
+            return TypedTable.Copy(page, columns);
         }
 
         /// <summary>Sets State to 1 (enabled) or 0 for the meals; pageSize is not used.</summary>
@@ -178,8 +172,8 @@ namespace AlmeRio.ShopForm.SystemSetting
             }
             filter += Like("ProductNo", productNo, args) + Like("ProductBrand", brand, args) + Like("ProductName", name, args)
                       + Like("MaxTypeName", maxTypeName, args) + Like("MinTypeName", minTypeName, args);
-            return Page("SELECT MaxTypeId, MaxTypeName, MinTypeId, MinTypeName, ProductId, ProductName, ProductBrand, ProductNo, ProductUnit, ProductPrice"
-                        + " FROM ShopClassProdView" + filter + " ORDER BY ProductId", "SELECT COUNT(*) FROM ShopClassProdView" + filter,
+            return Page("SELECT MaxTypeId, MaxTypeName, MinTypeId, MinTypeName, ProductId, ProductName, ProductBrand, ProductNo, ProductUnit, ProductPrice",
+                "FROM ShopClassProdView" + filter, "ProductId",
                 new[] { "MaxTypeId:int", "MaxTypeName", "MinTypeId:int", "MinTypeName", "ProductId:int", "ProductName", "ProductBrand", "ProductNo", "ProductUnit", "ProductPrice:decimal" },
                 args, pageId, pageSize, out pageCount, out rowCount);
         }
@@ -189,8 +183,7 @@ namespace AlmeRio.ShopForm.SystemSetting
         {
             var args = new List<object> { ShopParameter.ShopId };
             string filter = " WHERE ShopId = @p0 AND State = 1 AND ItemState = 1" + Like("ShopItemName", itemName, args) + Like("ShopServName", servName, args);
-            return Page("SELECT ShopItemId, ShopItemName, ShopServId, ShopServName, ShopServUnit, ShopServPrice FROM ServItemView" + filter + " ORDER BY ShopItemId, ShopServId",
-                "SELECT COUNT(*) FROM ServItemView" + filter,
+            return Page("SELECT ShopItemId, ShopItemName, ShopServId, ShopServName, ShopServUnit, ShopServPrice", "FROM ServItemView" + filter, "ShopItemId, ShopServId",
                 new[] { "ShopItemId:int", "ShopItemName", "ShopServId:int", "ShopServName", "ShopServUnit", "ShopServPrice:decimal" },
                 args, pageId, pageSize, out pageCount, out rowCount);
         }

@@ -13,7 +13,12 @@ namespace AlmeRio.ShopForm.SystemSetting
         /// <summary>columns: "Name:type" with type int, decimal, date or string; args bound as @p0, @p1, ...</summary>
         public static DataTable Query(string sql, string[] columns, params object[] args)
         {
-            DataTable source = AccessHelper.ExecuteDataSet(sql, args).Tables[0];
+            return Copy(AccessHelper.ExecuteDataSet(sql, args).Tables[0], columns);
+        }
+
+        /// <summary>The rows of source in a table of the given columns ("Name:type", as in Query).</summary>
+        public static DataTable Copy(DataTable source, string[] columns)
+        {
             var table = new DataTable();
             foreach (string column in columns)
             {

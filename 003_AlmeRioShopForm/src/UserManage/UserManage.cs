@@ -47,11 +47,8 @@ namespace AlmeRio.ShopForm.UserManage
             {
                 filter = "(" + where + ") and UserId in (select UserId from CustomerCar where " + carWhere + ")";
             }
-            rowCount = Convert.ToInt32(AccessHelper.ExecuteScalar("SELECT COUNT(*) FROM CustomerUser WHERE " + filter));
-            pageCount = (rowCount + pageSize - 1) / pageSize;
             if (pageId < 1) pageId = 1;
-            dtUser = AccessHelper.ExecuteDataSet("SELECT * FROM CustomerUser WHERE " + filter + " ORDER BY UserId DESC LIMIT @p0 OFFSET @p1",
-                pageSize, (pageId - 1) * pageSize).Tables[0];
+            dtUser = AccessHelper.ExecutePage("SELECT *", "FROM CustomerUser WHERE " + filter, "UserId DESC", pageId, pageSize, out pageCount, out rowCount);
         }
 
         /// <summary>The customer's member card into cusVip (left as it is when there is none).</summary>
