@@ -4,6 +4,7 @@ using System.Data;
 using AlmeRio.BusinessLogicLayer;
 using AlmeRio.DataAccessLayerAccess;
 using AlmeRio.Entity;
+using AlmeRio.ShopForm.SystemSetting;
 
 namespace AlmeRio.ShopForm.ConsumptionLog
 {
@@ -62,14 +63,12 @@ namespace AlmeRio.ShopForm.ConsumptionLog
         /// <summary>Services for the "包含服务" filter: ServerId, ServerName, first "全部" (-1).</summary>
         public DataTable GetServers()
         {
-            var table = new DataTable();
-            table.Columns.Add("ServerId", typeof(int));
-            table.Columns.Add("ServerName", typeof(string));
-            table.Rows.Add(-1, "全部");
-            foreach (DataRow row in AccessHelper.ExecuteDataSet("SELECT ShopServId, ShopServName FROM ShopServList WHERE State = 1 ORDER BY ShopServId").Tables[0].Rows)
-            {
-                table.Rows.Add(Convert.ToInt32(row["ShopServId"]), row["ShopServName"]);
-            }
+            var table = TypedTable.Query("SELECT ShopServId AS ServerId, ShopServName AS ServerName FROM ShopServList WHERE State = 1 ORDER BY ShopServId",
+                new[] { "ServerId:int", "ServerName" });
+            DataRow all = table.NewRow();
+            all["ServerId"] = -1;
+            all["ServerName"] = "全部";
+            table.Rows.InsertAt(all, 0);
             return table;
         }
 

@@ -46,15 +46,7 @@ namespace AlmeRio.ShopForm.SystemSetting
         /// <summary>Children of a region, Id typed Int32 as the combo boxes need.</summary>
         private static DataTable GetRegions(int parentId)
         {
-            var source = AccessHelper.ExecuteDataSet("SELECT Id, CityName FROM Region WHERE ParentId = @p0 ORDER BY OrderNum, Id", parentId).Tables[0];
-            var dt = new DataTable();
-            dt.Columns.Add("Id", typeof(int));
-            dt.Columns.Add("CityName", typeof(string));
-            foreach (DataRow row in source.Rows)
-            {
-                dt.Rows.Add(System.Convert.ToInt32(row["Id"]), row["CityName"]);
-            }
-            return dt;
+            return TypedTable.Query("SELECT Id, CityName FROM Region WHERE ParentId = @p0 ORDER BY OrderNum, Id", new[] { "Id:int", "CityName" }, parentId);
         }
     }
 }

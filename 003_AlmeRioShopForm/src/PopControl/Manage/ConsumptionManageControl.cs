@@ -5,6 +5,7 @@ using AlmeRio.BusinessLogicLayer;
 using AlmeRio.DALFactory;
 using AlmeRio.DataAccessLayerAccess;
 using AlmeRio.Entity;
+using AlmeRio.ShopForm.SystemSetting;
 
 namespace AlmeRio.ShopForm.PopControl.Manage
 {
@@ -106,15 +107,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
         /// <summary>VIP types in use: VipTypeId, VipTypeName.</summary>
         public DataTable GetVipTypeTableAll()
         {
-            var source = AccessHelper.ExecuteDataSet("SELECT VipTypeId, VipTypeName FROM VipType WHERE State = 1 ORDER BY VipTypeId").Tables[0];
-            var table = new DataTable();
-            table.Columns.Add("VipTypeId", typeof(int));
-            table.Columns.Add("VipTypeName", typeof(string));
-            foreach (DataRow row in source.Rows)
-            {
-                table.Rows.Add(Convert.ToInt32(row["VipTypeId"]), row["VipTypeName"]);
-            }
-            return table;
+            return TypedTable.Query("SELECT VipTypeId, VipTypeName FROM VipType WHERE State = 1 ORDER BY VipTypeId", new[] { "VipTypeId:int", "VipTypeName" });
         }
 
         /// <summary>The owner of the plate (UserId) and his card (CusMemberId, DBNull when none); flag = a card exists.</summary>
