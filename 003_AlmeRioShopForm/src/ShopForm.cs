@@ -397,6 +397,7 @@ namespace AlmeRio.ShopForm
             if (province.Contains(cboSUCity.Text))
             {
                 lstSUCounty.Visible = true;
+                lstSUCounty.BringToFront();
             }
             else
             {

@@ -64,9 +64,9 @@ namespace AlmeRio.Tests
         }
 
         /// <summary>
-        /// Runs the action; the save dialog it opens is given the file and confirmed, message boxes are read and closed.
+        /// Runs the action; the save (or open) dialog it opens is given the file and confirmed, message boxes are read and closed.
         /// Returns the message boxes' texts. The action must not answer dialogs itself (no <see cref="AnsweringDialogs"/>
-        /// inside: its timer would close the save dialog with OK and no file name).
+        /// inside: its timer would close the file dialog with OK and no file name).
         /// </summary>
         public static List<string> SavingAs(string file, Action action)
         {
@@ -81,7 +81,7 @@ namespace AlmeRio.Tests
                     if (name != null)
                     {
                         name.Text = file;
-                        all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "_Save" || b.Text == "保存").PerformClick();
+                        all.OfType<Button>().First(b => new[] { "Save", "_Save", "保存", "Open", "_Open", "打开" }.Contains(b.Text)).PerformClick();
                     }
                     else
                     {

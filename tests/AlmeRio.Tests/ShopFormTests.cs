@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -57,6 +59,29 @@ namespace AlmeRio.Tests
                 Assert.False(FormDriver.Find<CheckBox>(form, "chkSUWash").Checked);
                 MainWindow.Close();
             }
+        }
+
+        [Fact]
+        public void UploadedLogoIsStoredBesideTheProgramAndShownAgainAfterRestart()
+        {
+            // the program folder as the build lays it: Picture/LogoPicture holds only the shipped White.jpg
+            string folder = Path.Combine(Application.StartupPath, "Picture", "LogoPicture");
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Picture", "LogoPicture", "White.jpg"), Path.Combine(folder, "White.jpg"));
+            string logo = Path.Combine(Path.GetTempPath(), "logo-" + System.Guid.NewGuid().ToString("N") + ".jpg");
+            using (var bitmap = new Bitmap(120, 60)) bitmap.Save(logo, ImageFormat.Jpeg);
+            var form = OpenShopForm();
+            Assert.Null(FormDriver.Find<PictureBox>(form, "picLogoPicture").Image);
+
+            var said = FormDriver.SavingAs(logo, () => FormDriver.Find<Button>(form, "btnLogo").PerformClick());
+            Assert.Contains(said, t => t.Contains("图片文件上传成功"));
+            Assert.Equal(new[] { Path.GetFileName(logo), "White.jpg" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.NotNull(FormDriver.Find<PictureBox>(form, "picLogoPicture").Image);
+
+            form = OpenShopForm();
+            Assert.NotNull(FormDriver.Find<PictureBox>(form, "picLogoPicture").Image);
+            MainWindow.Close();
         }
 
         [Fact]
