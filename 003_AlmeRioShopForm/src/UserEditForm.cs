@@ -35,6 +35,8 @@ namespace AlmeRio.ShopForm
         private readonly Button btnUESave = new Button();
         private readonly Button btnUECancel = new Button();
         private int top = 60;
+        /// <summary>The brand and series choices FillUser showed; while both stand, the car keeps its stored brand and series.</summary>
+        private int brandShown = -2, seriesShown = -2;
 
         public UserEditForm(int userId, string mode, Action closed)
         {
@@ -124,6 +126,8 @@ namespace AlmeRio.ShopForm
             cboUEBrand.Text = car.CusCarBrand ?? "";
             Select(cboUESeries, car.CarSeriesId);
             Select(cboUECarType, car.CusCarType);
+            brandShown = cboUEBrand.SelectedIndex;
+            seriesShown = cboUESeries.SelectedIndex;
         }
 
         private void LoadSeries()
@@ -163,9 +167,12 @@ namespace AlmeRio.ShopForm
                 user.Mobile = txtUEMobile.Text.Trim();
                 user.UserAdress = txtUEAddress.Text.Trim();
                 car.CusCarCode = carCode;
-                car.CusCarBrand = cboUEBrand.Text;
-                car.CusCarVersion = cboUESeries.SelectedIndex >= 0 ? cboUESeries.Text : "";
-                car.CarSeriesId = cboUESeries.SelectedIndex >= 0 ? Convert.ToInt32(cboUESeries.SelectedValue) : -1;
+                if (cboUEBrand.SelectedIndex != brandShown || cboUESeries.SelectedIndex != seriesShown)
+                {
+                    car.CusCarBrand = cboUEBrand.Text;
+                    car.CusCarVersion = cboUESeries.SelectedIndex >= 0 ? cboUESeries.Text : "";
+                    car.CarSeriesId = cboUESeries.SelectedIndex >= 0 ? Convert.ToInt32(cboUESeries.SelectedValue) : -1;
+                }
                 car.CusCarType = cboUECarType.SelectedIndex > 0 ? Convert.ToInt32(cboUECarType.SelectedValue) : -1;
                 userManage.SaveUser(user, car);
                 MessageBox.Show("保存成功！");

@@ -8,6 +8,7 @@ using AlmeRio.DataAccessLayerAccess;
 using AlmeRio.Entity;
 using AlmeRio.ShopForm;
 using AlmeRio.ShopForm.PopControl.Manage;
+using AlmeRio.ShopForm.Report;
 using HeadOffice;
 using Xunit;
 
@@ -140,7 +141,15 @@ namespace AlmeRio.Tests
             Assert.Single(ConDetilsServBLLBase.Get_ConDetilsServAll());
             Assert.Single(ConDetilsBLLBase.Get_ConDetilsAll());
             Assert.Equal(139m, CusMembershipBLLBase.Get_CusMembershipAll().Single().CusMemberBal);
-            Assert.Equal(-361m, MemberShipDetilesBLLBase.Get_MemberShipDetilesAll().Single().DetilesValue);
+            var paid = MemberShipRechargeBLLBase.Get_MemberShipRechargeAll().Single(r => r.PayPrice < 0);
+            Assert.Equal(new[] { -361m, -361m }, new[] { paid.MemRechargeValue, paid.PayPrice });
+            Assert.Equal(order.CusConsumptionId, paid.CusConsumptionId);
+            Assert.Equal(2, FormDriver.Find<DataGridView>(panel, "dgvOCRechargeRecord").Rows.Count);   // the opening balance and the payment
+            string file = Path.Combine(Path.GetTempPath(), "customers-" + Guid.NewGuid().ToString("N") + ".xls");
+            FormDriver.SavingAs(file, () => new CustomerReport().CustomerExport(ShopParameter.ShopId));
+            var sheet = ScreenlessClassTests.Sheet(file);
+            var header = sheet[0].Split('|').ToList();
+            Assert.Equal(new[] { "1", "-361.00" }, new[] { "消费次数", "消费总额" }.Select(c => sheet[1].Split('|')[header.IndexOf(c)]));
             Assert.Equal("会员余额：139.00", FormDriver.Find<Label>(panel, "lblOCMemberBal").Text);
             Assert.False(FormDriver.Find<Button>(panel, "btnOCPay").Enabled);
         }

@@ -189,6 +189,17 @@ namespace AlmeRio.Tests
             Assert.Equal("京A99999", car.Cells["CusCarCodeUser"].Value);
             Assert.Equal("朗逸", car.Cells["CusCarVersionUser"].Value);
             Assert.Single(CustomerCarBLLBase.Get_CustomerCarAll());
+
+            // a brand and series the editor's lists lack (as the Excel import stores them) stay when only the mobile changes
+            var user = new CustomerUserEntity { Username = "李四" };
+            new ShopForm.UserManage.UserManage().SaveUser(user, new CustomerCarEntity { CusCarCode = "京B22222", CusCarBrand = "宝马", CusCarVersion = "X5", CarSeriesId = -1 });
+            form = OpenCustomers();
+            FormDriver.ClickCell(FormDriver.Find<DataGridView>(form, "dgvUser"), "Button", 0);
+            editor = Editor();
+            FormDriver.Find<TextBox>(editor, "txtUEMobile").Text = "13900000000";
+            Assert.Contains("保存成功！", FormDriver.ClickAnsweringDialogs(editor, "btnUESave").Single());
+            var kept = CustomerCarBLLBase.Get_CustomerCarMany("UserId = " + user.UserId, "CusCarId", 1).Single();
+            Assert.Equal(new[] { "宝马", "X5", "13900000000" }, new[] { kept.CusCarBrand, kept.CusCarVersion, CustomerUserBLLBase.Get_CustomerUserEntity(user.UserId).Mobile });
         }
 
         [Fact]

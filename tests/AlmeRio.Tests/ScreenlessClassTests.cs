@@ -310,7 +310,8 @@ namespace AlmeRio.Tests
             MainWindow.Close();
         }
 
-        private static List<string> Sheet(string path)
+        /// <summary>The first sheet of an .xls file, a row a line, cells joined by |.</summary>
+        internal static List<string> Sheet(string path)
         {
             using (var file = File.OpenRead(path))
             {

@@ -100,6 +100,10 @@ namespace AlmeRio.Tests
         {
             for (int i = 0; i < 21; i++) Receipt(2, 1, new DateTime(2020, 1, 1).AddDays(i));
             int oil = Receipt(1, 3, new DateTime(2020, 3, 1));
+            // a parts request (newest) is listed on 配件申请, not among the receipts
+            int request = ProdBuyInBLLBase.Create_ProdBuyInInsert(new ProdBuyInEntity { BuyInType = 4, CreateDate = new DateTime(2020, 4, 1), ShopId = ShopParameter.ShopId });
+            var requests = FormDriver.Find<DataGridView>(Open<AppProStockForm>("配件申请"), "dgvInStock");
+            Assert.Equal(request, Convert.ToInt32(requests.Rows.Cast<DataGridViewRow>().Single().Cells["BuyInId"].Value));
             var form = Open<InStockForm>("入库管理");
             var list = FormDriver.Find<DataGridView>(form, "dgvInStock");
             Assert.Equal(20, list.Rows.Count);

@@ -35,22 +35,22 @@ namespace AlmeRio.ShopForm.Stock
             + " ProdBuyIn.BuyInDiscount, ProdBuyIn.UserId, ProdBuyIn.ShopId, ProdBuyIn.Remark, ProdBuyIn.BuyInSupplier, Supplier.SupplierName,"
             + " ProdBuyIn.SupplierTel, ProdBuyIn.SupplieContact, ProdBuyIn.IsPay, ProdBuyIn.PurchaseUser";
 
-        /// <summary>入库单列表: page pageId of the receipts, names in place of the ids.</summary>
+        /// <summary>入库单列表: page pageId of the receipts (not the parts requests), names in place of the ids.</summary>
         public DataTable GetInStockInfo()
         {
-            return GetPage("SELECT " + Common + ", e1.ShopEmpName AS Handler, e2.ShopEmpName AS Checker, d1.DicName AS BuyInType, d2.DicName AS buyinState");
+            return GetPage("SELECT " + Common + ", e1.ShopEmpName AS Handler, e2.ShopEmpName AS Checker, d1.DicName AS BuyInType, d2.DicName AS buyinState", " AND ProdBuyIn.BuyInType <> 4");
         }
 
         /// <summary>配件申请列表: page pageId of the requests, the state as 保存/提交/确认.</summary>
         public DataTable GetAppProStock()
         {
             return GetPage("SELECT " + Common + ", e3.ShopEmpName AS StockManager, ProdBuyIn.BuyInType,"
-                + " CASE ProdBuyIn.BuyInState WHEN 0 THEN '保存' WHEN 1 THEN '提交' WHEN 2 THEN '确认' ELSE '' END AS BuyInState");
+                + " CASE ProdBuyIn.BuyInState WHEN 0 THEN '保存' WHEN 1 THEN '提交' WHEN 2 THEN '确认' ELSE '' END AS BuyInState", "");
         }
 
-        private DataTable GetPage(string select)
+        private DataTable GetPage(string select, string kind)
         {
-            string filter = " WHERE " + where;
+            string filter = " WHERE " + where + kind;
             if (!string.IsNullOrEmpty(proWhere) && !proWhere.Trim().Equals("1=1"))
             {
                 filter += " AND ProdBuyIn.BuyInId IN (SELECT ProdBuyInDetils.BuyInId FROM ProdBuyInDetils INNER JOIN ShopProduct"

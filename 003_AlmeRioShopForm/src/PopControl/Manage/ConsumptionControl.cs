@@ -596,10 +596,10 @@ namespace AlmeRio.ShopForm.PopControl.Manage
                 member.CusMemberBal -= price;
                 member.UpdateTime = DateTime.Now;
                 CusMembershipBLLBase.Create_CusMembershipUpdate(member);
-                MemberShipDetilesBLLBase.Create_MemberShipDetilesInsert(new MemberShipDetilesEntity
+                MemberShipRechargeBLLBase.Create_MemberShipRechargeInsert(new MemberShipRechargeEntity
                 {
-                    CusMemberId = member.CusMemberId, CusConsumptionId = _order.CusConsumptionId, DetilesValue = -price, DetilesType = 1,
-                    Remark = "消费 " + _order.CusConCode, CreateDate = DateTime.Now, ShopId = ShopParameter.ShopId
+                    CusMemberId = member.CusMemberId, CusConsumptionId = _order.CusConsumptionId, MemRechargeValue = -price, PayPrice = -price,
+                    MemRechargeRemark = "消费 " + _order.CusConCode, MemRechargeDate = DateTime.Now
                 });
                 ConsumptionManage.CusMemberBal = member.CusMemberBal;
                 lblOCMemberBal.Text = "会员余额：" + member.CusMemberBal.ToString("0.00");
