@@ -254,8 +254,8 @@ namespace AlmeRio.ShopForm
                 proManage.dtPro = dgvPro.DataSource as DataTable;
                 for (int i = 0; i < dgvPro.Rows.Count; i++)
                 {
-                    // Checkbox cells hold the strings "True" or "False" set by this form, so they
-                    // are compared as text. Only rows on the current page can be ticked.
+                    // Checkbox cells hold the booleans set by this form, compared as their text
+                    // "True". Only rows on the current page can be ticked.
                     if (dgvPro.Rows[i].Cells["CheckBoxPro"].Value != null && dgvPro.Rows[i].Cells["CheckBoxPro"].Value.ToString().Equals("True"))
                     {
                         ilist.Add(dgvPro.Rows[i].Cells["productId"].Value.ToString());
@@ -316,8 +316,8 @@ namespace AlmeRio.ShopForm
         }
 
         /// <summary>
-        /// Writes the strings "True"/"False" rather than booleans, matching what btnProYes_Click
-        /// and the row toggle compare against. Only rows on the current page change.
+        /// Writes booleans (a check box cell draws its tick only for those), whose text "True" is
+        /// what btnProYes_Click and the row toggle compare against. Only rows on the current page change.
         /// </summary>
         private void chkProAll_CheckedChanged(object sender, EventArgs e)
         {
@@ -325,14 +325,14 @@ namespace AlmeRio.ShopForm
             {
                 for (int i = 0; i < dgvPro.Rows.Count; i++)
                 {
-                    dgvPro.Rows[i].Cells["CheckBoxPro"].Value = "True";
+                    dgvPro.Rows[i].Cells["CheckBoxPro"].Value = true;
                 }
             }
             else
             {
                 for (int i = 0; i < dgvPro.Rows.Count; i++)
                 {
-                    dgvPro.Rows[i].Cells["CheckBoxPro"].Value = "False";
+                    dgvPro.Rows[i].Cells["CheckBoxPro"].Value = false;
                 }
             }
         }
@@ -401,11 +401,11 @@ namespace AlmeRio.ShopForm
                 // The checkbox column is read-only, so the tick is flipped here by hand.
                 if (dgvPro.Rows[e.RowIndex].Cells["CheckBoxPro"].Value != null && dgvPro.Rows[e.RowIndex].Cells["CheckBoxPro"].Value.ToString() == "True")
                 {
-                    dgvPro.Rows[e.RowIndex].Cells["CheckBoxPro"].Value = "False";
+                    dgvPro.Rows[e.RowIndex].Cells["CheckBoxPro"].Value = false;
                 }
                 else
                 {
-                    dgvPro.Rows[e.RowIndex].Cells["CheckBoxPro"].Value = "True";
+                    dgvPro.Rows[e.RowIndex].Cells["CheckBoxPro"].Value = true;
                 }
             }
         }

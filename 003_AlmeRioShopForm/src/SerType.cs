@@ -137,9 +137,8 @@ namespace AlmeRio.ShopForm
                 this.serItemManage.dtSerItem = this.dgvSerItem.DataSource as DataTable;
                 for (int i = 0; i < this.dgvSerItem.Rows.Count; i++)
                 {
-                    // The tick column is read-only, so ticks are stored by code as the strings
-                    // "True" and "False". Comparing ToString() with "True" also matches a real
-                    // boolean true; null counts as unticked.
+                    // The tick column is read-only, so ticks are stored by code as booleans.
+                    // Comparing ToString() with "True" matches boolean true; null counts as unticked.
                     if (this.dgvSerItem.Rows[i].Cells["CheckBoxSerItem"].Value != null && this.dgvSerItem.Rows[i].Cells["CheckBoxSerItem"].Value.ToString().Equals("True"))
                     {
                         idList.Add(this.dgvSerItem.Rows[i].Cells["ShopItemIdSerItem"].Value.ToString());                      
@@ -227,14 +226,14 @@ namespace AlmeRio.ShopForm
             {
                 for (int i = 0; i < this.dgvSerItem.Rows.Count; i++)
                 {
-                    this.dgvSerItem.Rows[i].Cells["CheckBoxSerItem"].Value = "True";
+                    this.dgvSerItem.Rows[i].Cells["CheckBoxSerItem"].Value = true;
                 }
             }
             else
             {
                 for (int i = 0; i < this.dgvSerItem.Rows.Count; i++)
                 {
-                    this.dgvSerItem.Rows[i].Cells["CheckBoxSerItem"].Value = "False";
+                    this.dgvSerItem.Rows[i].Cells["CheckBoxSerItem"].Value = false;
                 }
             }
         }
@@ -269,11 +268,11 @@ namespace AlmeRio.ShopForm
                 // hand.
                 if (dgvSerItem.Rows[e.RowIndex].Cells["checkboxseritem"].Value != null && dgvSerItem.Rows[e.RowIndex].Cells["checkboxseritem"].Value.ToString() == "True")
                 {
-                    this.dgvSerItem.Rows[e.RowIndex].Cells["checkboxseritem"].Value = "False";
+                    this.dgvSerItem.Rows[e.RowIndex].Cells["checkboxseritem"].Value = false;
                 }
                 else
                 {
-                    this.dgvSerItem.Rows[e.RowIndex].Cells["checkboxseritem"].Value = "True";
+                    this.dgvSerItem.Rows[e.RowIndex].Cells["checkboxseritem"].Value = true;
                 }
             }
         }

@@ -235,12 +235,18 @@ namespace AlmeRio.Tests
         public void OrderHistoryExportsToAnXlsFile()
         {
             int customer = CustomerUserBLLBase.Create_CustomerUserInsert(new CustomerUserEntity { Username = "王五", UserCode = "SH000100000008" });
-            CusConsumptionBLLBase.Create_CusConsumptionInsert(new CusConsumptionEntity { CusConCode = "LTD9", CusConIsMember = customer, CusConTal = 80, CusConPrice = 80, CreatDate = DateTime.Now });
+            int withService = CusConsumptionBLLBase.Create_CusConsumptionInsert(new CusConsumptionEntity { CusConCode = "LTD9", CusConIsMember = customer, CusConTal = 80, CusConPrice = 80, CreatDate = DateTime.Now });
+            ConDetilsServBLLBase.Create_ConDetilsServInsert(new ConDetilsServEntity { CusConsumptionId = withService, ShopServId = 3, ConDetilsNum = 1 });
+            CusConsumptionBLLBase.Create_CusConsumptionInsert(new CusConsumptionEntity { CusConCode = "LTD8", CusConIsMember = customer, CusConTal = 50, CusConPrice = 50, CreatDate = DateTime.Now });
             var form = Open<ConsumptionLogForm>("消费记录");
+            FormDriver.Find<ComboBox>(form, "cboCHServer").SelectedValue = 3;   // 包含服务 更换机油
             string file = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".xls");
             FormDriver.SavingAs(file, () => FormDriver.Find<Button>(form, "btnSalesReport").PerformClick());
             var head = File.ReadAllBytes(file).Take(4).ToArray();
             Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, head);   // an OLE2 (.xls) workbook
+            var sheet = ScreenlessClassTests.Sheet(file);
+            int paid = sheet[0].Split('|').ToList().IndexOf("实收金额");
+            Assert.Equal(new[] { "80" }, sheet.Skip(1).Select(r => r.Split('|')[paid]).Where(v => v != ""));   // the bill with that service only
             File.Delete(file);
         }
     }

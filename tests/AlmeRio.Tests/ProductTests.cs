@@ -184,6 +184,7 @@ namespace AlmeRio.Tests
             FormDriver.Find<TextBox>(form, "txtSerItemName").Text = "洗车";
             FormDriver.Find<Button>(form, "btnSerItemQuery").PerformClick();
             FormDriver.SelectAndClickCell(grid, "CheckBoxSerItem", 0);
+            Assert.Equal<object>(true, grid.Rows[0].Cells["CheckBoxSerItem"].Value);   // mono draws the tick of a boolean only
             Assert.Contains(FormDriver.ClickAnsweringDialogs(form, "btnSerItemNo"), t => t.Contains("操作成功"));
             Assert.Equal(0, ShopItemListBLLBase.Get_ShopItemListEntity(1).State);
             Assert.Equal(0, grid.Rows.Count);
@@ -319,6 +320,7 @@ namespace AlmeRio.Tests
             Assert.Equal("保养配件", grid.Rows[0].Cells["pnMaxpro"].Value);
 
             FormDriver.SelectAndClickCell(grid, "CheckBoxPro", 0);
+            Assert.Equal<object>(true, grid.Rows[0].Cells["CheckBoxPro"].Value);   // mono draws the tick of a boolean only
             Assert.Contains("操作成功", string.Join("|", FormDriver.ClickAnsweringDialogs(form, "btnProNo")));
             Assert.Equal(0, ShopProductBLLBase.Get_ShopProductEntity(1).State);
             Assert.Equal(0, grid.Rows.Count);

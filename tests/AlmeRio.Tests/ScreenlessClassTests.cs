@@ -287,7 +287,8 @@ namespace AlmeRio.Tests
             int car = Sql("INSERT INTO CustomerCar (UserId, CusCarCode, CarSeriesId) VALUES (@p0, '京A1', 1)", user);
             Sql("INSERT INTO CustomerCar (UserId, CusCarCode) VALUES (@p0, '京B2')", user);
             Member(user, 3, 0m);
-            for (int i = 1; i <= 12; i++) Bill("LTD" + i.ToString("000"), i * 10m, car, user);
+            // LTD002 and LTD003 have the same amount and stand at ranks 10 and 11: each is shown on one page only
+            for (int i = 1; i <= 12; i++) Bill("LTD" + i.ToString("000"), i == 2 ? 30m : i * 10m, car, user);
             Bill("LTD999", 999m, car, user, 0);
             var form = Open<SalesSortReportQueryForm>("销售排名");
             var grid = FormDriver.Find<DataGridView>(form, "dgvSalesSortReport");

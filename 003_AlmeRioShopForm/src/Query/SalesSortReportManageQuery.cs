@@ -79,10 +79,10 @@ namespace AlmeRio.ShopForm.Query
                       " * FROM (SELECT CustomerUser.UserId, CustomerCar.CusCarId, CusConsumption.CusConsumptionId, CusConsumption.CusConCode, CreatDate, CustomerUser.Username, CustomerUser.Usertype, CustomerCar.CusCarCode, Payment, RatePrice, CusConPrice, CusConIsPay, CusConsumption.CreatwUserId, CusConsumption.ResponsibleId, CusConsumption.FillId " +
                       " FROM ((CusConsumption LEFT JOIN CustomerCar ON CusConsumption.CusCarId = CustomerCar.CusCarId) LEFT JOIN CustomerUser ON CustomerUser.UserId = CustomerCar.UserId) LEFT JOIN CusMembership on CusMembership.UserId = CustomerUser.UserId WHERE " +
                       Where +
-                      " ORDER BY CusConPrice DESC "
-                      + ") ORDER BY CusConPrice DESC "
-                      + ") ORDER BY CusConPrice ASC "
-                      + ") ORDER BY CusConPrice DESC ";
+                      " ORDER BY CusConPrice DESC, CusConsumptionId DESC "
+                      + ") ORDER BY CusConPrice DESC, CusConsumptionId DESC "
+                      + ") ORDER BY CusConPrice ASC, CusConsumptionId ASC "
+                      + ") ORDER BY CusConPrice DESC, CusConsumptionId DESC ";
                 return AccessHelper.ExecuteDataSet(sql).Tables[0];
             }
             else
@@ -103,10 +103,10 @@ namespace AlmeRio.ShopForm.Query
                       " * FROM (SELECT CustomerUser.UserId, CustomerCar.CusCarId, CusConsumption.CusConsumptionId, CusConsumption.CusConCode, CreatDate, CustomerUser.Username, CustomerUser.Usertype, CustomerCar.CusCarCode, Payment, RatePrice, CusConPrice, CusConIsPay, CusConsumption.CreatwUserId, CusConsumption.ResponsibleId, CusConsumption.FillId " +
                       " FROM (CusConsumption LEFT JOIN CustomerCar ON CusConsumption.CusCarId = CustomerCar.CusCarId) LEFT JOIN CustomerUser ON CustomerUser.UserId = CustomerCar.UserId WHERE " +
                       Where +
-                      " ORDER BY CusConPrice DESC "
-                      + ") ORDER BY CusConPrice DESC "
-                      + ") ORDER BY CusConPrice ASC "
-                      + ") ORDER BY CusConPrice DESC ";
+                      " ORDER BY CusConPrice DESC, CusConsumptionId DESC "
+                      + ") ORDER BY CusConPrice DESC, CusConsumptionId DESC "
+                      + ") ORDER BY CusConPrice ASC, CusConsumptionId ASC "
+                      + ") ORDER BY CusConPrice DESC, CusConsumptionId DESC ";
                 return AccessHelper.ExecuteDataSet(sql).Tables[0];
             }
         }

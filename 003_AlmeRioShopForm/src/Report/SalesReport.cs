@@ -78,6 +78,11 @@ namespace AlmeRio.ShopForm.Report
             {
                 Where += " AND CusConsumption.CusConIsPay = " + cusConIsPay + " ";
             }
+            // 包含服务: only bills with a line of that service; -1 means every bill.
+            if (serId > 0)
+            {
+                Where += " AND CusConsumption.CusConsumptionId IN (SELECT CusConsumptionId FROM ConDetilsServ WHERE ShopServId = @p0) ";
+            }
 
             if (!string.IsNullOrEmpty(bDateTime.ToString()))
             {
@@ -144,7 +149,7 @@ namespace AlmeRio.ShopForm.Report
             string sgMealSer = "SELECT Meal.CusConsumptionId, Meal.ConDetilsId AS ConDetilsId, Meal.ItemTal AS ItemTal, Meal.ItemNum AS ItemNum, Meal.ShopServName,Meal.ShopItemName FROM (SELECT ConDetilsMeal.CusConsumptionId, ConDetilsMeal.ConDetilsId,ShopServList.ShopServId, ShopServList.ShopServName,MealItemInfo.ItemTal,MealItemInfo.ItemNum,ShopItemList.ShopItemName FROM (((ShopServList LEFT JOIN MealItemInfo ON ShopServList.ShopServId = MealItemInfo.ServerId) LEFT JOIN ShopMealInfo ON ShopMealInfo.MealId = MealItemInfo.MealId) left join ShopItemList ON ShopItemList.ShopItemId = ShopServList.ShopItemId) LEFT JOIN ConDetilsMeal ON ShopMealInfo.MealId = ConDetilsMeal.MealId) AS Meal , CusConsumption where  CusConsumption.CusConsumptionId = Meal.CusConsumptionId ";
 
             // 加载主表
-            DataTable dtMain = AccessHelper.ExecuteDataSet(selFields).Tables[0];
+            DataTable dtMain = AccessHelper.ExecuteDataSet(selFields, serId).Tables[0];
             // 克隆导出表结构
             DataTable exptMain = dtMain.Clone();
             //转换表中列类型
