@@ -11,16 +11,5 @@ namespace AlmeRio.BusinessLogicLayer
     public class MemberShipDetilesBLLBase
     {
         protected static readonly SqliteDal<MemberShipDetilesEntity> _dal = DataAccess.Create<MemberShipDetilesEntity>("MemberShipDetiles", "MemDetilesId");
-
-        public static IList<MemberShipDetilesEntity> Get_MemberShipDetilesAll()
-        {
-            return _dal.GetAll();
-        }
-
-        /// <summary>Inserts the row; returns the new MemDetilesId, also written back to the entity.</summary>
-        public static int Create_MemberShipDetilesInsert(MemberShipDetilesEntity entity)
-        {
-            return _dal.Insert(entity);
-        }
     }
 }
