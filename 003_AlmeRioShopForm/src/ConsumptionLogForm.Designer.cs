@@ -458,7 +458,6 @@ namespace AlmeRio.ShopForm {
             // 
             this.cboCHServer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboCHServer.FormattingEnabled = true;
-            this.cboCHServer.ItemHeight = 12;
             this.cboCHServer.Location = new System.Drawing.Point(615, 33);
             this.cboCHServer.Name = "cboCHServer";
             this.cboCHServer.Size = new System.Drawing.Size(100, 20);
