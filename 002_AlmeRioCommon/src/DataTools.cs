@@ -44,6 +44,11 @@ namespace AlmeRio.Common
                     if (FileName != "")
                     {
                         String fileExtension = System.IO.Path.GetExtension(FileName);
+                        if (!new[] { ".xls", ".xlsx" }.Contains(fileExtension, StringComparer.OrdinalIgnoreCase))
+                        {
+                            throw new ApplicationException("文件类型不正确！");
+                        }
+                        FileName = Guid.NewGuid().ToString("N") + fileExtension;
 
                         // 将文件保存在本地FILENAME变量设定的路径里
                         userPostedFile.SaveAs(HttpContext.Current.Server.MapPath("../uploadfile/Report/") + FileName);
