@@ -229,7 +229,7 @@ namespace AlmeRio.Common
         /// <returns>邮箱格式是否匹配</returns>
         public static bool isEmail(string s)
         {
-            return System.Text.RegularExpressions.Regex.IsMatch(s, @"\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*");
+            return System.Text.RegularExpressions.Regex.IsMatch(s, @"^\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$");
         }
     }
 }
