@@ -62,7 +62,7 @@ namespace AlmeRio.Common
                     myIndex = 0;
                 myGuideIndex[iStart - p_StartIndex] = myIndex;
             }
-            if (bComments[myEndIndex - 1] > 127 && myGuideIndex[p_Length - 1] == 1)
+            if (myEndIndex < bComments.Length && bComments[myEndIndex - 1] > 127 && myGuideIndex[p_Length - 1] == 1)
             {
                 myLength = p_Length + 1;
             }
