@@ -412,10 +412,9 @@ namespace AlmeRio.Common
                 writer.Write("<a href=\"javascript:__doPostBack_Ex('" + UniqueID + "','" + (CurPage + 1) + "')\">" + this.NextPageText + "</a>\n");
                 writer.Write("<a href=\"javascript:__doPostBack_Ex('" + UniqueID + "','" + PageCount + "')\">尾页</a>\n");
             }
-            // The element id TagPageid is fixed, so with two pagers on one page getElementById
-            // returns the first box for both buttons. Client-side clamping still applies because
-            // the button goes through __doPostBack_Ex.
-            writer.Write( "　跳转到第 <input type=\"text\" id=\"TagPageid\" class=\"input_2\" /> 页 <input type=\"button\" value=\"跳转\" onclick=\"return __doPostBack_Ex('" + UniqueID + "',document.getElementById('TagPageid').value)\" class=\"butType\"/>");
+            // The element id carries the control's ClientID, so each pager's button reads its own
+            // box. Client-side clamping still applies because the button goes through __doPostBack_Ex.
+            writer.Write( "　跳转到第 <input type=\"text\" id=\"" + ClientID + "_TagPageid\" class=\"input_2\" /> 页 <input type=\"button\" value=\"跳转\" onclick=\"return __doPostBack_Ex('" + UniqueID + "',document.getElementById('" + ClientID + "_TagPageid').value)\" class=\"butType\"/>");
         }
         
     }
