@@ -204,10 +204,10 @@ namespace AlmeRio.ShopForm
                 this.cboInStockStockManager.SelectedValue = InStockManage.inStockEdit.StockManager;
                 this.cboInStockPayState.SelectedValue = InStockManage.inStockEdit.IsPay;
                 txtInStockRemarkEdit.Text = InStockManage.inStockEdit.Remark;
-                // Save is enabled only for a state below 0, Submit for state 0 or below, and
+                // Save is enabled only for a state of 0 or below, Submit for state 0 or below, and
                 // Confirm only for a submitted request (1). A new request (rowIndex -1) keeps the
                 // all-enabled state from ClearInStockEdit.
-                btnInStockSave.Enabled = InStockManage.inStockEdit.BuyInState < 0;
+                btnInStockSave.Enabled = InStockManage.inStockEdit.BuyInState <= 0;
                 btnInStockSumbit.Enabled = InStockManage.inStockEdit.BuyInState <= 0;
                 btnInStockConfig.Enabled = InStockManage.inStockEdit.BuyInState == 1;
                 dgvInStockPro.DataSource = InStockManage.GetInStockDetailEdit(InStockManage.inStockEdit.BuyInId);

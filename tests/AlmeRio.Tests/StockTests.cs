@@ -201,6 +201,7 @@ namespace AlmeRio.Tests
                 Assert.Equal("保存", list.Rows[0].Cells["BuyInState"].Value);
 
                 FormDriver.ClickCell(list, "Button", 0, "OnCellContentClick");
+                Assert.True(FormDriver.Find<Button>(form, "btnInStockSave").Enabled);   // a saved request can be saved again
                 var said = FormDriver.ClickAnsweringDialogs(form, "btnInStockSumbit");
                 Assert.Contains(said, t => t.Contains("提交成功"));
                 var sent = server.Records("InDent").Single();
