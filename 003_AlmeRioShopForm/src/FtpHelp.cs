@@ -66,6 +66,8 @@ namespace AlmeRio.ShopForm
                 source = sr.ReadLine();     
 
             }
+            sr.Close();
+            res.Close();
         }
 
     }
