@@ -188,7 +188,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
         {
             // The row is taken from CurrentRow, not e.RowIndex, so a click on any cell of a row
             // toggles that row's check.
-            if (this.dgvOCPProductClass.CurrentRow == null || this.dgvOCPProductClass.CurrentRow.Cells["colOCPCheck"] == null) return;
+            if (e.RowIndex < 0 || this.dgvOCPProductClass.CurrentRow == null || this.dgvOCPProductClass.CurrentRow.Cells["colOCPCheck"] == null) return;
             object value = this.dgvOCPProductClass.CurrentRow.Cells["colOCPCheck"].Value;
             // An unset check cell can hold DBNull, which Convert.ToBoolean cannot read, so it is
             // taken as false. A null value also converts to false, so the first click always
@@ -202,7 +202,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
         /// <param name="e"></param>
         private void dgvOCMMeal_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.dgvOCMMeal.CurrentRow == null || this.dgvOCMMeal.CurrentRow.Cells["colOCMCheck"] == null) return;
+            if (e.RowIndex < 0 || this.dgvOCMMeal.CurrentRow == null || this.dgvOCMMeal.CurrentRow.Cells["colOCMCheck"] == null) return;
             object value = this.dgvOCMMeal.CurrentRow.Cells["colOCMCheck"].Value;
             this.dgvOCMMeal.CurrentRow.Cells["colOCMCheck"].Value = !Convert.ToBoolean(value == DBNull.Value ? false : value);
         }
@@ -213,7 +213,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
         /// <param name="e"></param>
         private void dgvOCSServerItem_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.dgvOCSServerItem.CurrentRow == null || this.dgvOCSServerItem.CurrentRow.Cells["colOCSItemChecked"] == null) return;
+            if (e.RowIndex < 0 || this.dgvOCSServerItem.CurrentRow == null || this.dgvOCSServerItem.CurrentRow.Cells["colOCSItemChecked"] == null) return;
             object value = this.dgvOCSServerItem.CurrentRow.Cells["colOCSItemChecked"].Value;
             this.dgvOCSServerItem.CurrentRow.Cells["colOCSItemChecked"].Value = !Convert.ToBoolean(value == DBNull.Value ? false : value);
         }
@@ -424,7 +424,7 @@ namespace AlmeRio.ShopForm.PopControl.Manage
 
         private void dgvOCPProduct_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.dgvOCPProduct.CurrentRow == null) return;
+            if (e.RowIndex < 0 || this.dgvOCPProduct.CurrentRow == null) return;
             object value = this.dgvOCPProduct.CurrentRow.Cells["colOCPProductCheck"].Value;
             this.dgvOCPProduct.CurrentRow.Cells["colOCPProductCheck"].Value = !Convert.ToBoolean(value == DBNull.Value ? false : value);
         }
