@@ -190,6 +190,7 @@ namespace AlmeRio.ShopForm
         #region 新增  服务项-隐藏
         private void btnSerItemAdd_Click(object sender, EventArgs e)
         {
+            ClearSerItemEdit();
             this.pnlSerItemEdit.Visible = true;
         }
         #region 上一页
