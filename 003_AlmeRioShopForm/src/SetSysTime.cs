@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Runtime.InteropServices;
 
 namespace AlmeRio.ShopForm
@@ -8,7 +9,7 @@ namespace AlmeRio.ShopForm
    /// </summary>
    public class SetSysTime
    {
-         [DllImport("Kernel32.dll", EntryPoint = "SetLocalTime")]
+         [DllImport("Kernel32.dll", EntryPoint = "SetLocalTime", SetLastError = true)]
         private static extern bool SetLocalTime(ref SYSTEMTIME lpSystemTime);
 
         /// <summary> 
@@ -26,7 +27,10 @@ namespace AlmeRio.ShopForm
             st.wMinute = Convert.ToUInt16(date.Minute);    // 分 
             st.wSecond = Convert.ToUInt16(date.Second);    // 秒 
             st.wMilliseconds = Convert.ToUInt16(date.Millisecond);  // 毫秒 
-            SetLocalTime(ref st);
+            if (!SetLocalTime(ref st))
+            {
+                throw new Win32Exception(Marshal.GetLastWin32Error());
+            }
         }
 
         private struct SYSTEMTIME
