@@ -440,6 +440,7 @@ namespace AlmeRio.ShopForm
             {
                 string fileName = of.SafeFileName;
                 string tarPath = Application.StartupPath + "\\Picture\\LogoPicture";
+                string chosenPath = Path.GetFullPath(of.FileName);
 
                 var dirInfo = new DirectoryInfo(tarPath);
                 try
@@ -450,7 +451,8 @@ namespace AlmeRio.ShopForm
                     {
                         // Every file except White.jpg is removed, so only the new logo remains for
                         // DisplayLogoPicture to show.
-                        if (!string.IsNullOrEmpty(fi.Name) && fi.Exists && fi.Name != "White.jpg")
+                        if (!string.IsNullOrEmpty(fi.Name) && fi.Exists && fi.Name != "White.jpg" &&
+                            !string.Equals(fi.FullName, chosenPath, StringComparison.OrdinalIgnoreCase))
                         {
                             var sFile = new FileInfo(fi.FullName);
                             // Read-only, hidden and system attributes are cleared because Delete
@@ -468,7 +470,8 @@ namespace AlmeRio.ShopForm
                 
                 // Copied under the chosen file's own name; an existing file with that name is
                 // overwritten.
-                File.Copy(of.FileName,
+                if (!string.Equals(Path.GetFullPath(tarPath + "\\" + fileName), chosenPath, StringComparison.OrdinalIgnoreCase))
+                    File.Copy(of.FileName,
                         Application.StartupPath + "\\Picture\\LogoPicture\\" + fileName, true);
                 MessageBox.Show("图片文件上传成功！");
                 DisplayLogoPicture();
@@ -490,10 +493,10 @@ namespace AlmeRio.ShopForm
             {
                 return;
             }
-            DisplayLogoPicture();
-            FillShopInfo();
             // The timer is stopped so loading runs once.
             timer.Stop();
+            DisplayLogoPicture();
+            FillShopInfo();
         }
 
         #endregion

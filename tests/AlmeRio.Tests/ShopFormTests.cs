@@ -81,6 +81,10 @@ namespace AlmeRio.Tests
 
             form = OpenShopForm();
             Assert.NotNull(FormDriver.Find<PictureBox>(form, "picLogoPicture").Image);
+            // choosing the stored logo itself keeps it
+            said = FormDriver.SavingAs(Path.Combine(folder, Path.GetFileName(logo)), () => FormDriver.Find<Button>(form, "btnLogo").PerformClick());
+            Assert.Contains(said, t => t.Contains("图片文件上传成功"));
+            Assert.Equal(new[] { Path.GetFileName(logo), "White.jpg" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
             MainWindow.Close();
         }
 
