@@ -13,6 +13,8 @@ namespace AlmeRio.Tests
         protected DbTest()
         {
             AccessHelper.DbFile = Path.Combine(Path.GetTempPath(), "almerio-test-" + Guid.NewGuid().ToString("N") + ".db");
+            // the settings are read as the program reads them, before a test loads System.Web (the pager), under which mono replaces the config system
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(AlmeRio.ShopForm.ServerKey).TypeHandle);
         }
 
         public virtual void Dispose()
