@@ -1,5 +1,5 @@
 // A small stand-in for the NPinyin library, written from its two callers
-// (004_ListText/src/ListText.cs and 003_AlmeRioShopForm/src/Cn2Py.cs), which use only
+// (ListText/src/ListText.cs and AlmeRio.ShopForm/src/Cn2Py.cs), which use only
 // Pinyin.GetPinyin(string) and Pinyin.GetInitials(string). It is not the NPinyin library's code.
 // The readings come from the kMandarin field of Debian's unicode-data package
 // (/usr/share/unicode/Unihan_Readings.txt.bz2, read through libbz2, which every Debian system
