@@ -14,7 +14,7 @@ using Xunit;
 
 namespace AlmeRio.Tests
 {
-    /// <summary>Billing (issue 7): sign-up, the billing panel, bookings and order history, driven through the forms.</summary>
+    /// <summary>Billing: sign-up, the billing panel, bookings and order history, driven through the forms.</summary>
     public class BillingTests : FormTest
     {
         /// <summary>lets the forms' load timers run</summary>
