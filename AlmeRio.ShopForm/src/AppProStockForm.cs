@@ -472,8 +472,8 @@ namespace AlmeRio.ShopForm
         private void btnInStockSumbit_Click(object sender, EventArgs e)
         {
             // The request is first stored locally as submitted (state 1), and only then sent to
-            // the web service. If the call fails or throws, the local record stays submitted and
-            // the edit panel stays open.
+            // the web service. If the call fails or throws, the local record is saved back as
+            // unsubmitted (state 0) and the edit panel stays open.
             string entity = ServerKey.InDentServerKey;
             string code = string.Empty;
             if (!AppProStockSave((int)SaveType.提交, out code))
@@ -529,12 +529,14 @@ namespace AlmeRio.ShopForm
                     }
                     else
                     {
+                        AppProStockSave((int)SaveType.保存, out code);
                         MessageBox.Show("提交失败！");
                         return;
                     }
                 }
                 catch (Exception)
                 {
+                    AppProStockSave((int)SaveType.保存, out code);
                     MessageBox.Show("提交失败！");
                     return;
                 }

@@ -221,7 +221,7 @@ namespace AlmeRio.Tests
         }
 
         [Fact]
-        public void SubmitRefusedByHeadOfficeKeepsTheRequestSubmittedAndOpen()
+        public void SubmitRefusedByHeadOfficeKeepsTheRequestUnsubmittedAndOpen()
         {
             string records = Path.Combine(Path.GetTempPath(), "ho-" + Guid.NewGuid().ToString("N"));
             using (var server = new HeadOfficeServer("http://127.0.0.1:18765/", records, "other-key"))
@@ -234,9 +234,14 @@ namespace AlmeRio.Tests
                 Assert.Contains(said, t => t.Contains("提交失败"));
                 Assert.Empty(server.Records("InDent"));
                 Assert.True(FormDriver.Find<Panel>(form, "pnlInStock").Visible);
+                Assert.Equal(0, ProdBuyInBLLBase.Get_ProdBuyInAll().Single().BuyInState);
                 // a second click updates the same request
                 FormDriver.ClickAnsweringDialogs(form, "btnInStockSumbit");
-                Assert.Equal(1, ProdBuyInBLLBase.Get_ProdBuyInAll().Single().BuyInState);
+                Assert.Equal(0, ProdBuyInBLLBase.Get_ProdBuyInAll().Single().BuyInState);
+                FormDriver.Find<Button>(form, "btnInStockCancel").PerformClick();
+                FormDriver.Find<Button>(form, "btnInStockQuery").PerformClick();
+                FormDriver.ClickCell(FormDriver.Find<DataGridView>(form, "dgvInStock"), "Button", 0, "OnCellContentClick");
+                Assert.True(FormDriver.Find<Button>(form, "btnInStockSumbit").Enabled);
             }
         }
 
