@@ -329,7 +329,7 @@ namespace AlmeRio.Tests
             Sql("INSERT INTO CustomerCar (UserId, CusCarCode, State) VALUES (@p0, '京B2', 0)", user);
             int member = Member(user, 3, 350m);
             int bill = Bill("LTD001", 180m, car, user);
-            Sql("INSERT INTO ConDetils (CusConsumptionId, ProductId, ConDetilsNum, ConDetilsTal) VALUES (@p0, 1, 1, 320)", bill);
+            Sql("INSERT INTO ConDetils (CusConsumptionId, ProductId, ConDetilsNum, ConDetilsTal) VALUES (@p0, 1, 2, 160)", bill);
             Sql("INSERT INTO ConDetils (CusConsumptionId, ProductId, ConDetilsNum, ConDetilsTal) VALUES (@p0, 2, -1, 60)", bill);
             Sql("INSERT INTO ConDetils (CusConsumptionId, ProductId, ConDetilsNum, ConDetilsTal) VALUES (@p0, 2, -1, 60)", bill);
             Sql("INSERT INTO MemberShipRecharge (CusMemberId, MemRechargeDate, MemRechargeValue, PayPrice, FillId) VALUES (@p0, @p1, 500, 450, 1)", member, Today);
@@ -350,7 +350,7 @@ namespace AlmeRio.Tests
             var sales = Sheet(Path.Combine(dir, "sales.xls"));
             Assert.Equal(5, sales.Count);
             var header = sales[0].Split('|').ToList();
-            // two returned lines of 60 each: the standard amount is 320 + 60 + 60, each return counted once
+            // 2 at 160 and two returned lines of 60 each: the standard amount is 2 × 160 + 60 + 60, each return counted once
             Assert.Equal(new[] { "440.00", "-2" }, new[] { "商品标准价格", "退货" }.Select(c => sales[1].Split('|')[header.IndexOf(c)]));
         }
 

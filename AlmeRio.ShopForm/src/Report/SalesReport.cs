@@ -286,9 +286,9 @@ namespace AlmeRio.ShopForm.Report
                             }
                             else
                             {
-                                // For a positive quantity the stored ConDetilsTal is added as it
-                                // is, without multiplying by the quantity.
-                                proRow += Convert.ToDecimal(dr2["ConDetilsTal"].ToString());
+                                // A positive quantity counts as quantity × ConDetilsTal, as in the
+                                // summary export. For example, 2 × 160 = 320.
+                                proRow += conNum * Convert.ToDecimal(dr2["ConDetilsTal"].ToString());
                             }
                         }
                         exptMain.Rows.Add(nwNewRow);
