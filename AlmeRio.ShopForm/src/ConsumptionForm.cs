@@ -907,6 +907,7 @@ namespace AlmeRio.ShopForm
             {
                 return;
             }
+            timer.Stop();
             //会员类型表 
             this.cboOCCMemberType.DataSource = ConsumptionManageControl.GetVipTypeTableAll();
             this.cboOCCMemberType.ValueMember = "VipTypeId";
@@ -938,7 +939,6 @@ namespace AlmeRio.ShopForm
             // run after their data sources are bound above. The member-type list must hold at
             // least one entry, or that index assignment throws.
             SetSalesView(null);
-            timer.Stop();
         }
         public ConsumptionForm()
         {

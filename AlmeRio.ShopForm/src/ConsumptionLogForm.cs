@@ -304,7 +304,7 @@ namespace AlmeRio.ShopForm
         {
             pnlConsumptionLog.Visible = true;
             // With a 1 ms interval, the first tick runs on the UI thread after Load returns. The
-            // handler stops the timer after binding and querying, so this runs once.
+            // handler stops the timer before binding and querying, so this runs once.
             var timer = new Timer();
             timer.Tick += timer_Tick;
             timer.Interval = 1;
@@ -319,6 +319,7 @@ namespace AlmeRio.ShopForm
         {
             var timer = (Timer)sender;
             if (timer == null) return;
+            timer.Stop();
             cboCHServer.DataSource = ConsumptionLogManage.GetServers();
             cboCHServer.DisplayMember = "ServerName";
             cboCHServer.ValueMember = "ServerId";
@@ -326,7 +327,6 @@ namespace AlmeRio.ShopForm
             // -1.
             cboCHServer.SelectedIndex = 0;
             ConsumptionSelectByePageId(ConsumptionLogManage.PageId);
-            timer.Stop();
         }
 
         private void btnBark_Click(object sender, EventArgs e)

@@ -843,7 +843,7 @@ namespace AlmeRio.ShopForm
         {
             // Loading is done in a one-millisecond timer tick rather than here, so the form can
             // finish loading before the grids are bound and the database is queried. timer_Tick
-            // stops the timer when it finishes, so the work runs once.
+            // stops the timer first, so the work runs once even when it throws.
             var timer = new Timer();
             timer.Tick += new EventHandler(timer_Tick);
             timer.Interval = 1;
@@ -858,6 +858,7 @@ namespace AlmeRio.ShopForm
             {
                 return;
             }
+            timer.Stop();
             // Columns must come only from the designer, whose DataPropertyName values pick the
             // bound fields.
             dgvShopMealInfo.AutoGenerateColumns = false;
@@ -893,7 +894,6 @@ namespace AlmeRio.ShopForm
             ShopMealInfoManage.PageCount = pageCount;
             ShopMealInfoManage.RowCount = rowCount;
             DisplayPageFootInfo(ShopMealInfoManage.PageCount, ShopMealInfoManage.RowCount, ShopMealInfoManage.PageId);
-            timer.Stop();
         }
 
         private void dgvMIProductClass_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -201,7 +201,7 @@ namespace AlmeRio.ShopForm
             // columns stay hidden.
             dgvSalesSortReport.AutoGenerateColumns = false;
             // A 1 ms Windows Forms timer runs the tier load and first search on the UI thread
-            // after Load returns. Each tick runs to completion before Stop is reached.
+            // after Load returns. The tick stops the timer first, so the load runs once even when it throws.
             Timer timer = new Timer();
             timer.Tick += new EventHandler(timer_Tick);
             timer.Interval = 1;
@@ -212,12 +212,12 @@ namespace AlmeRio.ShopForm
         {
             Timer timer = (Timer)sender;
             if (timer == null) { return; }
+            timer.Stop();
             cboVipType.DataSource = SalesSortReportManageQuery.GetVipeTypeNameAll();
             cboVipType.ValueMember = "VipTypeId";
             cboVipType.DisplayMember = "VipTypeName";
             cboVipType.SelectedIndex = 0;
             btnSalesSortSearch_Click(null, null);
-            timer.Stop();
         }
         public SalesSortReportQueryForm()
         {

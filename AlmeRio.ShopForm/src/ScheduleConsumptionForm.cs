@@ -326,6 +326,8 @@ namespace AlmeRio.ShopForm
             {
                 return;
             }
+            // The timer is stopped before the first tick's work, so the binding and query run once.
+            tm.Stop();
             this.cboScheduleServer.DataSource = ConsumptionLogManage.GetServers();
             this.cboScheduleServer.DisplayMember = "ServerName";
             this.cboScheduleServer.ValueMember = "ServerId";
@@ -341,8 +343,6 @@ namespace AlmeRio.ShopForm
             // input equal to this prefix.
             lstSOldCarCode.ShowText = GetLicense();
             btnScheduleSelect_Click(null, null);
-            // The timer is stopped after the first tick, so the binding and query run once.
-            tm.Stop();
         }
 
         public ScheduleConsumptionForm()
